@@ -1332,7 +1332,7 @@ namespace RobotSdkWrapper_Demo
                         all_file_pro.pallet_height = 30.0f;   // 托盘高
                         all_file_pro.row_space = 5.0f;        // 行间距
                         all_file_pro.col_space = 6.0f;        // 列间距
-                        all_file_pro.stacktype = STACK_TYPE.PALLET_TYPE;     // 垛型类型
+                        all_file_pro.stacktype = STACK_TYPE.stack_type1;    // 垛型类型
                         all_file_pro.stacklayernum = 1; // 垛型层数
                         all_file_pro.stackrownum = 2; // 垛型行数
                         all_file_pro.stackcolnum = 3; // 垛型列数
