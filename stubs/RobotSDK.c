@@ -11,18 +11,116 @@
  * the wrapper's ErrorCode table.
  */
 #include <arpa/inet.h>
+#include <math.h>
+#include <stdio.h>
 #include <string.h>
+#include <time.h>
 
 #define OK 0
+#define ERR_PARAM (-3)
 #define ERR_NOT_INIT (-6)
 #define ERR_CONNECT (-8)
+#define ERR_STATE (-9)
 #define ERR_SOCKET_ID (-21)
 
 #define CONNECTIONS 8
+#define AXES 6          /* robot joints; joint i is pose component i: x y z (mm) rx ry rz (deg) */
+#define JOINTS 12       /* joint slots of the wrapper's arrays: the robot's, then external axes */
+#define ALARMS 16
+#define TOOL_FRAMES 32
+#define USER_FRAMES 128
+#define IO_SIGNALS 272
+#define INTERF_FILES 32
+#define RUN_MODES 3     /* 0 step, 1 one cycle, 2 continuous */
+
+/* ReadStatus bits; the play monitor reports the same code. */
+#define ST_SERVO 1
+#define ST_RUNNING 2
+#define ST_PAUSED 4
+#define ST_JOB_OPEN 8
+#define ST_SAFE_DOOR 16
+#define ST_RESET 32
+#define ST_ALARM 64
+
+#define ALARM_START_SERVO_OFF 4001
 
 typedef int (*MONITOR_CALLBACK)(int param1, int param2);
 
+/* ---- the wrapper's structs (RobotSdkWrapperMethods.cs) ---- */
+
+typedef struct { float x, y, z; } VEC;
+typedef struct { VEC N, O, A, P; } TRANS;
+typedef struct { float px, py, pz, rx, ry, rz; int mWord; } RPY;
+typedef struct { float Px, Rx, Py, Ry, Pz, Rz; } TOOLF;
+typedef struct { int year, month, day, hour, minute, sec; } TIME_DATA;
+typedef struct { int type; float speed[12]; } SPEED_DATA;
+typedef struct { short Real[12]; short Ideal[12]; } T_SEND_ROBOT_TORQUE;
+
+typedef struct
+{
+    char time[30];
+    int code;
+    char content[100];
+    int level;
+    char solution[50];
+    char reason[50];
+} AlarmInfo;
+
+typedef struct
+{
+    char VER_DISP_PART1[60];
+    char VER_DISP_PART2[30];
+    unsigned char cToolNo, cUserNo;
+    struct { int r_axes, s_axes, p_axes, sys_axes; } system_axes;
+    TRANS WPT6;
+    TOOLF ToolCFile[TOOL_FRAMES];
+    TRANS UserCFile[USER_FRAMES];
+    int Kepc[12], rc_trdla[12], rc_sp_limit[12], max_trdla[12];
+    float Kr[12], JtMin[12], JtMax[12], JtVmax[12], JtAmax[12];
+    struct { char enable; int pc_trdla[12]; } setTrdlaPara;
+    short wRealDI[IO_SIGNALS];
+    short wRealDO[IO_SIGNALS];
+    float fc_sensor[6];
+} T_SEND_ROBOT_PARA;
+
+typedef struct
+{
+    unsigned char shape, enable, coordtype, coordnum, tool_num;
+    float Xmin, Ymin, Zmin, Xmax, Ymax, Zmax;
+    float Xorig, Yorig, Zorig, Rdown, Rup, h;
+    float Xsphere, Ysphere, Zsphere, Rsphere;
+    char sub_area[8];
+    float reserve[12];
+} CUBE_INTERF_DATA;
+
+/* ---- the simulated controller ---- */
+
+static const float joint_min[AXES] = { -2000, -2000, -2000, -360, -360, -360 };
+static const float joint_max[AXES] = { 2000, 2000, 2000, 360, 360, 360 };
+static const float joint_speed_max = 250, joint_acc_max = 1000;
+
 static int initialised;
+static time_t start_time;
+
+static struct
+{
+    int flags;                          /* ST_* bits but ST_ALARM, which the alarm list gives */
+    AlarmInfo alarm[ALARMS];
+    int alarms;
+    int run_mode;
+    int interlock;
+    float joint[JOINTS];
+    int mword;
+    int move_type;                      /* MOTION_TYPE of the last move: 1 MOVJ, 2 MOVL, 3 MOVC */
+    float move_speed;
+    float tool[TOOL_FRAMES][6];         /* x y z rx ry rz */
+    float user[USER_FRAMES][6];
+    int cur_tool, cur_user;
+    float speed_scale;
+    unsigned char in[IO_SIGNALS], out[IO_SIGNALS];
+    CUBE_INTERF_DATA cube[INTERF_FILES];
+    double force[6];                    /* the robot touches nothing, so its force sensor reads 0 */
+} rc;
 
 static struct
 {
@@ -44,9 +142,15 @@ static int check(int id)
 
 /* ---- initialisation and connection ---- */
 
+/* Starts the simulated controller afresh: servo off, stopped, at home, safety door signal on. */
 int RobotInit(void)
 {
     memset(conn, 0, sizeof conn);
+    memset(&rc, 0, sizeof rc);
+    rc.flags = ST_SAFE_DOOR;
+    rc.run_mode = RUN_MODES - 1;
+    rc.speed_scale = 100;
+    start_time = time(NULL);
     initialised = 1;
     return OK;
 }
@@ -94,5 +198,387 @@ int SetPlayMonitor(MONITOR_CALLBACK func, int id)
 {
     CHECK(id);
     conn[id].play_monitor = func;
+    return OK;
+}
+
+/* ---- kinematics: R = Rz(rz) Ry(ry) Rx(rx); N O A are its columns ---- */
+
+static void pose_to_noap(const float *pose, float *N, float *O, float *A, float *P)
+{
+    double d = M_PI / 180;
+    double cx = cos(pose[3] * d), sx = sin(pose[3] * d);
+    double cy = cos(pose[4] * d), sy = sin(pose[4] * d);
+    double cz = cos(pose[5] * d), sz = sin(pose[5] * d);
+    N[0] = cz * cy; N[1] = sz * cy; N[2] = -sy;
+    O[0] = cz * sy * sx - sz * cx; O[1] = sz * sy * sx + cz * cx; O[2] = cy * sx;
+    A[0] = cz * sy * cx + sz * sx; A[1] = sz * sy * cx - cz * sx; A[2] = cy * cx;
+    memcpy(P, pose, 3 * sizeof(float));
+}
+
+static void pose_to_rpy(const float *pose, int mword, RPY *rpy)
+{
+    rpy->px = pose[0]; rpy->py = pose[1]; rpy->pz = pose[2];
+    rpy->rx = pose[3]; rpy->ry = pose[4]; rpy->rz = pose[5];
+    rpy->mWord = mword;
+}
+
+static void pose_to_trans(const float *pose, TRANS *t)
+{
+    pose_to_noap(pose, &t->N.x, &t->O.x, &t->A.x, &t->P.x);
+}
+
+/* ---- controller state ---- */
+
+static int status_code(void)
+{
+    return rc.flags | (rc.alarms > 0 ? ST_ALARM : 0);
+}
+
+/* Sets the ST_RUNNING and ST_PAUSED bits; a change is reported to every play monitor. */
+static void set_play(int play)
+{
+    int id;
+    if ((rc.flags & (ST_RUNNING | ST_PAUSED)) == play)
+        return;
+    rc.flags = (rc.flags & ~(ST_RUNNING | ST_PAUSED)) | play;
+    for (id = 0; id < CONNECTIONS; id++)
+        if (conn[id].open && conn[id].play_monitor != NULL)
+            conn[id].play_monitor((rc.flags & ST_RUNNING) != 0, status_code());
+}
+
+static void raise_alarm(int code, const char *content)
+{
+    time_t now = time(NULL);
+    AlarmInfo *a;
+    if (rc.alarms == ALARMS)
+        memmove(rc.alarm, rc.alarm + 1, --rc.alarms * sizeof(AlarmInfo));
+    a = &rc.alarm[rc.alarms++];
+    memset(a, 0, sizeof *a);
+    strftime(a->time, sizeof a->time, "%Y-%m-%d %H:%M:%S", localtime(&now));
+    a->code = code;
+    a->level = 1;
+    snprintf(a->content, sizeof a->content, "%s", content);
+}
+
+/* Position lamp: the robot stands inside interference area n (a box, or a cylinder for shape 1). */
+static int in_cube(int n)
+{
+    const CUBE_INTERF_DATA *c = &rc.cube[n];
+    const float *p = rc.joint;
+    if (!c->enable)
+        return 0;
+    if (c->shape == 1)
+        return hypotf(p[0] - c->Xorig, p[1] - c->Yorig) <= c->Rdown && p[2] >= c->Zorig && p[2] <= c->Zorig + c->h;
+    return p[0] >= c->Xmin && p[0] <= c->Xmax && p[1] >= c->Ymin && p[1] <= c->Ymax && p[2] >= c->Zmin && p[2] <= c->Zmax;
+}
+
+/* ---- commands and lamps ---- */
+
+static int start(int id)
+{
+    CHECK(id);
+    if (!(rc.flags & ST_SERVO))
+    {
+        raise_alarm(ALARM_START_SERVO_OFF, "Start refused: servo power is off");
+        return ERR_STATE;
+    }
+    rc.flags &= ~ST_RESET;
+    set_play(ST_RUNNING);
+    return OK;
+}
+
+static int pause_play(int id)
+{
+    CHECK(id);
+    if (rc.flags & ST_RUNNING)
+        set_play(ST_PAUSED);
+    return OK;
+}
+
+static int set_flag(int id, int flag, int on)
+{
+    CHECK(id);
+    rc.flags = on ? rc.flags | flag : rc.flags & ~flag;
+    return OK;
+}
+
+int Send_Start(int id) { return start(id); }
+int SendPlayStart(int id) { return start(id); }
+int Send_Pause(int id) { return pause_play(id); }
+int SendPlayPause(int id) { return pause_play(id); }
+int Send_PowerOn(int id) { return set_flag(id, ST_SERVO, 1); }
+int Send_Open(int id) { return set_flag(id, ST_JOB_OPEN, 1); }
+int Send_SafeDoorOFF(int id) { return set_flag(id, ST_SAFE_DOOR, 0); }
+
+int Send_Stop(int id)
+{
+    CHECK(id);
+    set_play(0);
+    return OK;
+}
+
+/* Robot reset: the job stops and the reset bit stands until the next start. */
+int Send_Reset(int id)
+{
+    CHECK(id);
+    set_play(0);
+    rc.flags |= ST_RESET;
+    return OK;
+}
+
+static int lamp(int id, int on)
+{
+    CHECK(id);
+    return on != 0;
+}
+
+int Read_MainJobOpen(int id) { return lamp(id, rc.flags & ST_JOB_OPEN); }
+int Read_SafeDoor(int id) { return lamp(id, rc.flags & ST_SAFE_DOOR); }
+int Read_OnPath(int id) { return lamp(id, 1); }    /* Online: a connection is open */
+int Read_Position1(int id) { return lamp(id, in_cube(1)); }
+int Read_Position2(int id) { return lamp(id, in_cube(2)); }
+int Read_Warning(int id) { return lamp(id, rc.alarms > 0); }
+int Read_Online(int id) { return lamp(id, rc.flags & ST_RUNNING); }     /* Auto run */
+int Read_AutoRun(int id) { return lamp(id, 1); }   /* Remote: commanded over a connection */
+int Read_PowerOn(int id) { return lamp(id, rc.flags & ST_SERVO); }
+int Read_Play(int id) { return lamp(id, rc.flags & (ST_RUNNING | ST_PAUSED)); }
+int Read_MainJobRun(int id) { return lamp(id, rc.flags & ST_RUNNING); }
+int Read_Teach(int id) { return lamp(id, rc.interlock); }   /* Key-Lock: the pendant's interlock */
+
+int ReadStatus(int *code, int id)
+{
+    CHECK(id);
+    *code = status_code();
+    return OK;
+}
+
+int ReadAlarm(int *code, int id)
+{
+    CHECK(id);
+    *code = rc.alarms > 0 ? rc.alarm[rc.alarms - 1].code : 0;
+    return OK;
+}
+
+int ReadAlarmInfo(AlarmInfo *alarm, int *count, int id)
+{
+    CHECK(id);
+    if (*count < 0)
+        return ERR_PARAM;
+    if (*count > rc.alarms)
+        *count = rc.alarms;
+    memcpy(alarm, rc.alarm, *count * sizeof(AlarmInfo));
+    return OK;
+}
+
+int ClearAlarm(int id)
+{
+    CHECK(id);
+    rc.alarms = 0;
+    return OK;
+}
+
+int ChangeJobRunMode(unsigned char mode, int id)
+{
+    CHECK(id);
+    if (mode >= RUN_MODES)
+        return ERR_PARAM;
+    rc.run_mode = mode;
+    return OK;
+}
+
+int ReadRunMode(int *mode, int id)
+{
+    CHECK(id);
+    *mode = rc.run_mode;
+    return OK;
+}
+
+int SetInterlock(int mode, int id)
+{
+    CHECK(id);
+    if (mode != 0 && mode != 1)
+        return ERR_PARAM;
+    rc.interlock = mode;
+    return OK;
+}
+
+int ReadInterlock(int *mode, int id)
+{
+    CHECK(id);
+    *mode = rc.interlock;
+    return OK;
+}
+
+/* 0 teach, 1 play: a job runs or is paused. */
+int ReadCurMode(int *mode, int id)
+{
+    CHECK(id);
+    *mode = (rc.flags & (ST_RUNNING | ST_PAUSED)) != 0;
+    return OK;
+}
+
+/* No command starts a background job on the simulated controller. */
+int ReadBgJob(int *status, int id)
+{
+    CHECK(id);
+    *status = 0;
+    return OK;
+}
+
+int ReadStartTime(TIME_DATA *t, int id)
+{
+    struct tm *tm;
+    CHECK(id);
+    tm = localtime(&start_time);
+    t->year = tm->tm_year + 1900; t->month = tm->tm_mon + 1; t->day = tm->tm_mday;
+    t->hour = tm->tm_hour; t->minute = tm->tm_min; t->sec = tm->tm_sec;
+    return OK;
+}
+
+int ReadRunningTime(double *seconds, int id)
+{
+    CHECK(id);
+    *seconds = difftime(time(NULL), start_time);
+    return OK;
+}
+
+/* Servo on, each joint holds a torque that grows with its distance from home. */
+int ReadTorque(T_SEND_ROBOT_TORQUE *t, int id)
+{
+    int i;
+    CHECK(id);
+    memset(t, 0, sizeof *t);
+    for (i = 0; i < AXES && (rc.flags & ST_SERVO); i++)
+        t->Real[i] = t->Ideal[i] = (short)lroundf(rc.joint[i] / 10);
+    return OK;
+}
+
+/* The last move: its type and commanded speed; the robot has reached its target. */
+int ReadSpeed(SPEED_DATA *speed, int id)
+{
+    CHECK(id);
+    memset(speed, 0, sizeof *speed);
+    speed->type = rc.move_type;
+    speed->speed[0] = rc.move_speed;
+    return OK;
+}
+
+int ReadRCParam(T_SEND_ROBOT_PARA *p, int id)
+{
+    int i;
+    CHECK(id);
+    memset(p, 0, sizeof *p);
+    snprintf(p->VER_DISP_PART1, sizeof p->VER_DISP_PART1, "RobotSDK stand-in 3.5");
+    snprintf(p->VER_DISP_PART2, sizeof p->VER_DISP_PART2, "simulated controller");
+    p->cToolNo = rc.cur_tool;
+    p->cUserNo = rc.cur_user;
+    p->system_axes.r_axes = p->system_axes.p_axes = p->system_axes.sys_axes = AXES;
+    pose_to_trans(rc.tool[rc.cur_tool], &p->WPT6);
+    for (i = 0; i < TOOL_FRAMES; i++)
+    {
+        const float *t = rc.tool[i];
+        TOOLF f = { t[0], t[3], t[1], t[4], t[2], t[5] };
+        p->ToolCFile[i] = f;
+    }
+    for (i = 0; i < USER_FRAMES; i++)
+        pose_to_trans(rc.user[i], &p->UserCFile[i]);
+    p->setTrdlaPara.enable = 1;
+    for (i = 0; i < AXES; i++)
+    {
+        p->Kepc[i] = 1;
+        p->Kr[i] = 1;
+        p->rc_trdla[i] = p->setTrdlaPara.pc_trdla[i] = (int)rc.speed_scale;
+        p->rc_sp_limit[i] = (int)joint_speed_max;
+        p->max_trdla[i] = (int)joint_max[i];
+        p->JtMin[i] = joint_min[i];
+        p->JtMax[i] = joint_max[i];
+        p->JtVmax[i] = joint_speed_max;
+        p->JtAmax[i] = joint_acc_max;
+    }
+    for (i = 0; i < IO_SIGNALS; i++)
+    {
+        p->wRealDI[i] = rc.in[i];
+        p->wRealDO[i] = rc.out[i];
+    }
+    for (i = 0; i < 6; i++)
+        p->fc_sensor[i] = (float)rc.force[i];
+    return OK;
+}
+
+int ReadForceControlData(double *fx, double *fy, double *fz, double *mx, double *my, double *mz, int id)
+{
+    CHECK(id);
+    *fx = rc.force[0]; *fy = rc.force[1]; *fz = rc.force[2];
+    *mx = rc.force[3]; *my = rc.force[4]; *mz = rc.force[5];
+    return OK;
+}
+
+/* No camera is simulated: the check value 0 marks the data as not valid. */
+int ReadVisualSenseData(int *checkout, float *x, float *y, float *rz, int id)
+{
+    CHECK(id);
+    *checkout = 0;
+    *x = *y = *rz = 0;
+    return OK;
+}
+
+/* ---- position ---- */
+
+int ReadJoint(float *joint, int count, int id)
+{
+    CHECK(id);
+    if (count < 1 || count > JOINTS)
+        return ERR_PARAM;
+    memcpy(joint, rc.joint, count * sizeof(float));
+    return OK;
+}
+
+int ReadPOSE(float *N, float *O, float *A, float *P, float *eAxis, int *mWord, int id)
+{
+    CHECK(id);
+    pose_to_noap(rc.joint, N, O, A, P);
+    memcpy(eAxis, rc.joint + AXES, 6 * sizeof(float));
+    *mWord = rc.mword;
+    return OK;
+}
+
+static int check_frames(int tool, int user)
+{
+    return tool >= 0 && tool < TOOL_FRAMES && user >= 0 && user < USER_FRAMES ? OK : ERR_PARAM;
+}
+
+/* The plain kinematics give the same pose in every frame; the frame numbers must exist. */
+int ReadPOSE2(float *N, float *O, float *A, float *P, float *eAxis, int *mWord, int coordinate, int tool, int user, int id)
+{
+    CHECK(id);
+    if (coordinate < 0 || check_frames(tool, user) != OK)
+        return ERR_PARAM;
+    return ReadPOSE(N, O, A, P, eAxis, mWord, id);
+}
+
+int ReadPOSE_RPY(RPY *rpy, float *eAxis, int id)
+{
+    CHECK(id);
+    pose_to_rpy(rc.joint, rc.mword, rpy);
+    memcpy(eAxis, rc.joint + AXES, 6 * sizeof(float));
+    return OK;
+}
+
+int ReadPOSE_RPY2(RPY *rpy, float *eAxis, int coordinate, int tool, int user, int id)
+{
+    CHECK(id);
+    if (coordinate < 0 || check_frames(tool, user) != OK)
+        return ERR_PARAM;
+    return ReadPOSE_RPY(rpy, eAxis, id);
+}
+
+int ReadTool(unsigned char n, float *px, float *py, float *pz, float *rx, float *ry, float *rz, int id)
+{
+    const float *t;
+    CHECK(id);
+    if (n >= TOOL_FRAMES)
+        return ERR_PARAM;
+    t = rc.tool[n];
+    *px = t[0]; *py = t[1]; *pz = t[2]; *rx = t[3]; *ry = t[4]; *rz = t[5];
     return OK;
 }
