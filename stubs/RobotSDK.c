@@ -26,12 +26,21 @@
 #define CONNECTIONS 8
 #define AXES 6          /* robot joints; joint i is pose component i: x y z (mm) rx ry rz (deg) */
 #define JOINTS 12       /* joint slots of the wrapper's arrays: the robot's, then external axes */
+#define EXT_AXES 3      /* external axes the simulated controller drives */
 #define ALARMS 16
 #define TOOL_FRAMES 32
 #define USER_FRAMES 128
 #define IO_SIGNALS 272
 #define INTERF_FILES 32
 #define RUN_MODES 3     /* 0 step, 1 one cycle, 2 continuous */
+#define JOG_COORDS 4    /* 0 joint, 1 base, 2 tool, 3 user */
+#define USER_VARS 100
+#define JOG_STEP 1.0f   /* mm or deg at 100 % speed scale */
+
+/* MOTION_TYPE */
+#define MOVJ 1
+#define MOVL 2
+#define MOVC 3
 
 /* ReadStatus bits; the play monitor reports the same code. */
 #define ST_SERVO 1
@@ -83,6 +92,10 @@ typedef struct
     float fc_sensor[6];
 } T_SEND_ROBOT_PARA;
 
+typedef struct { float N[3], O[3], A[3], P[3], exAxis[6]; } ROB_POS;
+typedef struct { float px, py, pz, rx, ry, rz; float exAxis[6]; } ROB_POS_RPY;
+typedef struct { unsigned char enable; unsigned char reserved[105]; } AXIS_INTERF_DATA;
+
 typedef struct
 {
     unsigned char shape, enable, coordtype, coordnum, tool_num;
@@ -102,6 +115,14 @@ static const float joint_speed_max = 250, joint_acc_max = 1000;
 static int initialised;
 static time_t start_time;
 
+/* A position variable P[n]. */
+typedef struct
+{
+    float pose[6];
+    float ext[EXT_AXES];
+    int coordinate, tool, user, mword;
+} POS_VAR;
+
 static struct
 {
     int flags;                          /* ST_* bits but ST_ALARM, which the alarm list gives */
@@ -116,8 +137,14 @@ static struct
     float tool[TOOL_FRAMES][6];         /* x y z rx ry rz */
     float user[USER_FRAMES][6];
     int cur_tool, cur_user;
+    float world[6];
     float speed_scale;
+    int jog_coordinate, axis;
+    int shift_on;
+    float shift[6];
+    POS_VAR p[USER_VARS];
     unsigned char in[IO_SIGNALS], out[IO_SIGNALS];
+    AXIS_INTERF_DATA axis_interf[INTERF_FILES];
     CUBE_INTERF_DATA cube[INTERF_FILES];
     double force[6];                    /* the robot touches nothing, so its force sensor reads 0 */
 } rc;
@@ -150,6 +177,7 @@ int RobotInit(void)
     rc.flags = ST_SAFE_DOOR;
     rc.run_mode = RUN_MODES - 1;
     rc.speed_scale = 100;
+    rc.axis = 1;
     start_time = time(NULL);
     initialised = 1;
     return OK;
@@ -213,6 +241,21 @@ static void pose_to_noap(const float *pose, float *N, float *O, float *A, float 
     O[0] = cz * sy * sx - sz * cx; O[1] = sz * sy * sx + cz * cx; O[2] = cy * sx;
     A[0] = cz * sy * cx + sz * sx; A[1] = sz * sy * cx - cz * sx; A[2] = cy * cx;
     memcpy(P, pose, 3 * sizeof(float));
+}
+
+static void noap_to_pose(const float *N, const float *O, const float *A, const float *P, float *pose)
+{
+    double r = 180 / M_PI;
+    memcpy(pose, P, 3 * sizeof(float));
+    pose[3] = atan2(O[2], A[2]) * r;
+    pose[4] = atan2(-N[2], hypot(N[0], N[1])) * r;
+    pose[5] = atan2(N[1], N[0]) * r;
+}
+
+static void rpy_to_pose(const RPY *rpy, float *pose)
+{
+    pose[0] = rpy->px; pose[1] = rpy->py; pose[2] = rpy->pz;
+    pose[3] = rpy->rx; pose[4] = rpy->ry; pose[5] = rpy->rz;
 }
 
 static void pose_to_rpy(const float *pose, int mword, RPY *rpy)
@@ -472,7 +515,8 @@ int ReadRCParam(T_SEND_ROBOT_PARA *p, int id)
     snprintf(p->VER_DISP_PART2, sizeof p->VER_DISP_PART2, "simulated controller");
     p->cToolNo = rc.cur_tool;
     p->cUserNo = rc.cur_user;
-    p->system_axes.r_axes = p->system_axes.p_axes = p->system_axes.sys_axes = AXES;
+    p->system_axes.r_axes = p->system_axes.p_axes = AXES;
+    p->system_axes.sys_axes = AXES + EXT_AXES;
     pose_to_trans(rc.tool[rc.cur_tool], &p->WPT6);
     for (i = 0; i < TOOL_FRAMES; i++)
     {
@@ -580,5 +624,385 @@ int ReadTool(unsigned char n, float *px, float *py, float *pz, float *rx, float 
         return ERR_PARAM;
     t = rc.tool[n];
     *px = t[0]; *py = t[1]; *pz = t[2]; *rx = t[3]; *ry = t[4]; *rz = t[5];
+    return OK;
+}
+
+/* ---- motion: every move takes the robot at once to its target ---- */
+
+static int within_limits(const float *pose)
+{
+    int i;
+    for (i = 0; i < AXES; i++)
+        if (!(pose[i] >= joint_min[i] && pose[i] <= joint_max[i]))
+            return 0;
+    return 1;
+}
+
+/* Moves to a pose, plus the shift while it is on; a target outside the joint limits is refused
+ * and the robot stays. ext, if given, holds the external axes' targets. */
+static int move_pose(int id, const float *pose, const float *ext, int tool, int user, int mword, int type, float speed)
+{
+    float target[AXES];
+    int i;
+    CHECK(id);
+    if (check_frames(tool, user) != OK)
+        return ERR_PARAM;
+    for (i = 0; i < AXES; i++)
+        target[i] = pose[i] + (rc.shift_on ? rc.shift[i] : 0);
+    if (!within_limits(target))
+        return ERR_PARAM;
+    memcpy(rc.joint, target, sizeof target);
+    if (ext != NULL)
+        memcpy(rc.joint + AXES, ext, EXT_AXES * sizeof(float));
+    rc.mword = mword;
+    rc.move_type = type;
+    rc.move_speed = speed;
+    return OK;
+}
+
+static int move_rpy(int id, const RPY *rpy, const float *ext, int tool, int user, int type, float speed)
+{
+    float pose[AXES];
+    rpy_to_pose(rpy, pose);
+    return move_pose(id, pose, ext, tool, user, rpy->mWord, type, speed);
+}
+
+static int move_pos_rpy(int id, const ROB_POS_RPY *target, int tool, int user, int type, float speed)
+{
+    RPY rpy = { target->px, target->py, target->pz, target->rx, target->ry, target->rz, 0 };
+    return move_rpy(id, &rpy, target->exAxis, tool, user, type, speed);
+}
+
+static int move_noap(int id, const float *N, const float *O, const float *A, const float *P, const float *ext, int tool, int type, float speed)
+{
+    float pose[AXES];
+    noap_to_pose(N, O, A, P, pose);
+    return move_pose(id, pose, ext, tool, 0, 0, type, speed);
+}
+
+/* Moves to position variable P[n]. */
+static int move_var(int id, int n, int type, float speed)
+{
+    CHECK(id);
+    if (n < 0 || n >= USER_VARS)
+        return ERR_PARAM;
+    return move_pose(id, rc.p[n].pose, rc.p[n].ext, 0, 0, rc.p[n].mword, type, speed);
+}
+
+/* The trailing shorts of the interlock and coordinate forms, which move like the plain forms. */
+#define S0
+#define S1 , short s1_
+#define S2 , short s1_, short s2_
+
+#define JOINT_MOVE(name, type) \
+    int name(const float *joint, int tool, float speed, int id) \
+    { return move_pose(id, joint, joint + AXES, tool, 0, 0, type, speed); }
+
+#define NOAP_MOVE(name, type) \
+    int name(const float *N, const float *O, const float *A, const float *P, const float *ext, int tool, float speed, int id) \
+    { return move_noap(id, N, O, A, P, ext, tool, type, speed); }
+
+#define RPY_MOVE(name, type) \
+    int name(const RPY *rpy, const float *ext, int tool, float speed, int id) \
+    { return move_rpy(id, rpy, ext, tool, 0, type, speed); }
+
+#define CIRCLE_MOVE(name) \
+    int name(ROB_POS aux, ROB_POS target, int tool, float speed, int segments, int id) \
+    { return move_noap(id, target.N, target.O, target.A, target.P, target.exAxis, tool, MOVC, speed); }
+
+#define VAR_MOVE(name, type, extra) \
+    int name(short n, float speed, short acc, short cnt extra, int id) \
+    { return move_var(id, n, type, speed); }
+
+#define VAR_CIRCLE(name, extra) \
+    int name(short aux, short target, float speed, short acc, short cnt extra, int id) \
+    { return move_var(id, target, MOVC, speed); }
+
+#define RPY_MOVE_TU(name, type, extra) \
+    int name(const RPY *rpy, const float *ext, short tool, short user, float speed, short acc, short cnt extra, int id) \
+    { return move_rpy(id, rpy, ext, tool, user, type, speed); }
+
+#define RPY_CIRCLE(name, extra) \
+    int name(const ROB_POS_RPY *aux, const ROB_POS_RPY *target, short tool, short user, float speed, short acc, short cnt extra, int id) \
+    { return move_pos_rpy(id, target, tool, user, MOVC, speed); }
+
+JOINT_MOVE(Movj_CP, MOVJ)
+JOINT_MOVE(Movj_P2P, MOVJ)
+JOINT_MOVE(Movj_P2P_NoEndBack, MOVJ)
+NOAP_MOVE(Movl_CP, MOVL)
+NOAP_MOVE(Movl_P2P, MOVL)
+NOAP_MOVE(Movl_P2P_NoEndBack, MOVL)
+NOAP_MOVE(Movj_CP_NOAP, MOVJ)
+NOAP_MOVE(Movj_P2P_NOAP, MOVJ)
+NOAP_MOVE(Movj_P2P_NOAP_NoEndBack, MOVJ)
+RPY_MOVE(Movl_CP_RPY, MOVL)
+RPY_MOVE(Movl_P2P_RPY, MOVL)
+RPY_MOVE(Movl_P2P_RPY_NoEndBack, MOVL)
+RPY_MOVE(Movj_CP_RPY, MOVJ)
+RPY_MOVE(Movj_P2P_RPY, MOVJ)
+RPY_MOVE(Movj_P2P_RPY_NoEndBack, MOVJ)
+CIRCLE_MOVE(Movc_CP)
+CIRCLE_MOVE(Movc_P2P)
+VAR_MOVE(MOVJ_P, MOVJ, S0)
+VAR_MOVE(MOVJ_P_INTERLOCK, MOVJ, S1)
+VAR_MOVE(MOVL_P, MOVL, S0)
+VAR_MOVE(MOVL_P_INTERLOCK, MOVL, S1)
+VAR_MOVE(MOVL_P_ET, MOVL, S0)
+VAR_MOVE(MOVL_P_ET_INTERLOCK, MOVL, S1)
+VAR_CIRCLE(MOVC_P, S0)
+VAR_CIRCLE(MOVC_P_INTERLOCK, S1)
+VAR_CIRCLE(MOVC_P_ET, S0)
+VAR_CIRCLE(MOVC_P_ET_INTERLOCK, S1)
+RPY_MOVE_TU(MOVJ_RPY, MOVJ, S0)
+RPY_MOVE_TU(MOVJ_RPY_INTERLOCK, MOVJ, S1)
+RPY_MOVE_TU(MOVL_RPY, MOVL, S0)
+RPY_MOVE_TU(MOVL_RPY_INTERLOCK, MOVL, S1)
+RPY_MOVE_TU(MOVL_RPY_ET, MOVL, S0)
+RPY_MOVE_TU(MOVL_RPY_ET_INTERLOCK, MOVL, S1)
+RPY_CIRCLE(MOVC_RPY, S0)
+RPY_CIRCLE(MOVC_RPY_INTERLOCK, S1)
+RPY_CIRCLE(MOVC_RPY_ET, S0)
+RPY_CIRCLE(MOVC_RPY_ET_INTERLOCK, S1)
+
+int MOVJ2(const float *joint, short tool, short user, float speed, short acc, short cnt, int id)
+{
+    return move_pose(id, joint, joint + AXES, tool, user, 0, MOVJ, speed);
+}
+
+/* Shift: later moves are offset by position variable P[n] until it is switched off. */
+int Send_ShiftOnP(int n, int coordinate, int id)
+{
+    CHECK(id);
+    if (n < 0 || n >= USER_VARS)
+        return ERR_PARAM;
+    memcpy(rc.shift, rc.p[n].pose, sizeof rc.shift);
+    rc.shift_on = 1;
+    return OK;
+}
+
+int Send_ShiftOnPOff(int id)
+{
+    CHECK(id);
+    rc.shift_on = 0;
+    return OK;
+}
+
+/* ---- jog ---- */
+
+int SetJogCoordinate(int coordinate, int id)
+{
+    CHECK(id);
+    if (coordinate < 0 || coordinate >= JOG_COORDS)
+        return ERR_PARAM;
+    rc.jog_coordinate = coordinate;
+    return OK;
+}
+
+int ReadJogCoordinate(int *coordinate, int id)
+{
+    CHECK(id);
+    *coordinate = rc.jog_coordinate;
+    return OK;
+}
+
+/* Axes 1 to 6 are the robot's, 7 on its external axes. */
+int SetAxis(int axis, int id)
+{
+    CHECK(id);
+    if (axis < 1 || axis > AXES + EXT_AXES)
+        return ERR_PARAM;
+    rc.axis = axis;
+    return OK;
+}
+
+int ReadAxis(int *axis, int id)
+{
+    CHECK(id);
+    *axis = rc.axis;
+    return OK;
+}
+
+int SetSpeedScale(float scale, int id)
+{
+    CHECK(id);
+    if (!(scale > 0 && scale <= 100))
+        return ERR_PARAM;
+    rc.speed_scale = scale;
+    return OK;
+}
+
+int ReadSpeedScale(float *scale, int id)
+{
+    CHECK(id);
+    *scale = rc.speed_scale;
+    return OK;
+}
+
+/* Moves one axis (1-based) by distance; the robot's axes stay within their limits. */
+static int step_axis(int id, int axis, float distance)
+{
+    float pose[JOINTS];
+    CHECK(id);
+    memcpy(pose, rc.joint, sizeof pose);
+    pose[axis - 1] += distance;
+    if (!within_limits(pose))
+        return ERR_PARAM;
+    memcpy(rc.joint, pose, sizeof pose);
+    return OK;
+}
+
+static float jog_step(int direction)
+{
+    return (direction > 0 ? JOG_STEP : -JOG_STEP) * rc.speed_scale / 100;
+}
+
+/* One jog step of the axis SetAxis chose, in the given coordinate system and direction. */
+int SendJogMotion(int coordinate, int direction, int id)
+{
+    CHECK(id);
+    if (coordinate < 0 || coordinate >= JOG_COORDS || direction == 0)
+        return ERR_PARAM;
+    return step_axis(id, rc.axis, jog_step(direction));
+}
+
+int SendStepMotion(int coordinate, float distance, int id)
+{
+    CHECK(id);
+    if (coordinate < 0 || coordinate >= JOG_COORDS)
+        return ERR_PARAM;
+    return step_axis(id, rc.axis, distance);
+}
+
+/* A pulse to the first external axis' motor: one jog step in the given direction. */
+int SendFwdMotion(int direction, int id)
+{
+    CHECK(id);
+    if (direction == 0)
+        return ERR_PARAM;
+    return step_axis(id, AXES + 1, jog_step(direction));
+}
+
+/* ---- frames ---- */
+
+static int set_frame(int id, float *table, int n, int size, const RPY *value)
+{
+    CHECK(id);
+    if (n < 0 || n >= size)
+        return ERR_PARAM;
+    rpy_to_pose(value, table + 6 * n);
+    return OK;
+}
+
+int SetToolCoordinate(int n, RPY value, int id) { return set_frame(id, rc.tool[0], n, TOOL_FRAMES, &value); }
+int SetUserCoordinate(int n, RPY value, int id) { return set_frame(id, rc.user[0], n, USER_FRAMES, &value); }
+int SetWorldCoordinate(const RPY *value, int id) { return set_frame(id, rc.world, 0, 1, value); }
+
+int ReadWorldCoordinate(RPY *value, int id)
+{
+    CHECK(id);
+    pose_to_rpy(rc.world, 0, value);
+    return OK;
+}
+
+int ReadUserCoord(unsigned char n, TRANS *value, int id)
+{
+    CHECK(id);
+    if (n >= USER_FRAMES)
+        return ERR_PARAM;
+    pose_to_trans(rc.user[n], value);
+    return OK;
+}
+
+int ReadUserCoord_RPY(unsigned char n, RPY *value, int id)
+{
+    CHECK(id);
+    if (n >= USER_FRAMES)
+        return ERR_PARAM;
+    pose_to_rpy(rc.user[n], 0, value);
+    return OK;
+}
+
+int SetCurToolNum(unsigned char n, int id)
+{
+    CHECK(id);
+    if (n >= TOOL_FRAMES)
+        return ERR_PARAM;
+    rc.cur_tool = n;
+    return OK;
+}
+
+int SetCurUserNum(unsigned char n, int id)
+{
+    CHECK(id);
+    if (n >= USER_FRAMES)
+        return ERR_PARAM;
+    rc.cur_user = n;
+    return OK;
+}
+
+int ReadCurToolNumAndCurUserNum(unsigned char *tool, unsigned char *user, int id)
+{
+    CHECK(id);
+    *tool = rc.cur_tool;
+    *user = rc.cur_user;
+    return OK;
+}
+
+/* ---- conversions by the plain kinematics ---- */
+
+int Joint2Pos(const float *joint, RPY *rpy, RPY tool, RPY user, int id)
+{
+    CHECK(id);
+    pose_to_rpy(joint, 0, rpy);
+    return OK;
+}
+
+int Pos2Joint(RPY rpy, const float *ref, float *joint, RPY tool, RPY user, int id)
+{
+    CHECK(id);
+    memcpy(joint, ref, JOINTS * sizeof(float));
+    rpy_to_pose(&rpy, joint);
+    return within_limits(joint) ? OK : ERR_PARAM;
+}
+
+/* result: 1 if the pose lies within the joint limits, else 0. */
+int JudgePos(RPY rpy, RPY tool, RPY user, const float *ref, int *result, int id)
+{
+    float pose[AXES];
+    CHECK(id);
+    rpy_to_pose(&rpy, pose);
+    *result = within_limits(pose);
+    return OK;
+}
+
+int ReadJointBaseNOAP(const float *N, const float *O, const float *A, const float *P, int count, float *joint, int id)
+{
+    float pose[JOINTS];
+    CHECK(id);
+    if (count < 1 || count > JOINTS)
+        return ERR_PARAM;
+    memcpy(pose, rc.joint, sizeof pose);
+    noap_to_pose(N, O, A, P, pose);
+    memcpy(joint, pose, count * sizeof(float));
+    return OK;
+}
+
+/* ---- interference areas ---- */
+
+int SetAxisInsertData(int n, AXIS_INTERF_DATA data, int id)
+{
+    CHECK(id);
+    if (n < 0 || n >= INTERF_FILES)
+        return ERR_PARAM;
+    rc.axis_interf[n] = data;
+    return OK;
+}
+
+int SetCubeInsertData(int n, CUBE_INTERF_DATA data, int id)
+{
+    CHECK(id);
+    if (n < 0 || n >= INTERF_FILES)
+        return ERR_PARAM;
+    rc.cube[n] = data;
     return OK;
 }
