@@ -17,6 +17,7 @@
 #include <time.h>
 
 #define OK 0
+#define ERR_TIMEOUT (-1)
 #define ERR_PARAM (-3)
 #define ERR_NOT_INIT (-6)
 #define ERR_CONNECT (-8)
@@ -31,10 +32,13 @@
 #define TOOL_FRAMES 32
 #define USER_FRAMES 128
 #define IO_SIGNALS 272
+#define GROUP_BITS 16   /* signal group n holds signals 16n to 16n+15 */
 #define INTERF_FILES 32
 #define RUN_MODES 3     /* 0 step, 1 one cycle, 2 continuous */
 #define JOG_COORDS 4    /* 0 joint, 1 base, 2 tool, 3 user */
 #define USER_VARS 100
+#define SYS_VARS 100
+#define STR_SIZE 512
 #define JOG_STEP 1.0f   /* mm or deg at 100 % speed scale */
 
 /* MOTION_TYPE */
@@ -143,6 +147,10 @@ static struct
     int shift_on;
     float shift[6];
     POS_VAR p[USER_VARS];
+    unsigned char b[USER_VARS];
+    int i[USER_VARS];
+    float r[USER_VARS];
+    char str[USER_VARS][STR_SIZE];
     unsigned char in[IO_SIGNALS], out[IO_SIGNALS];
     AXIS_INTERF_DATA axis_interf[INTERF_FILES];
     CUBE_INTERF_DATA cube[INTERF_FILES];
@@ -1006,3 +1014,217 @@ int SetCubeInsertData(int n, CUBE_INTERF_DATA data, int id)
     rc.cube[n] = data;
     return OK;
 }
+
+/* ---- I/O signals and groups ---- */
+
+/* first to first + count - 1 lie within a table of size entries */
+static int check_range(int first, int count, int size)
+{
+    return first >= 0 && count >= 1 && first <= size - count ? OK : ERR_PARAM;
+}
+
+static int read_signals(int id, const unsigned char *table, int first, int count, unsigned char *status)
+{
+    CHECK(id);
+    if (check_range(first, count, IO_SIGNALS) != OK)
+        return ERR_PARAM;
+    memcpy(status, table + first, count);
+    return OK;
+}
+
+static int write_signals(int id, unsigned char *table, int first, int count, const unsigned char *status)
+{
+    int n;
+    CHECK(id);
+    if (check_range(first, count, IO_SIGNALS) != OK)
+        return ERR_PARAM;
+    for (n = 0; n < count; n++)
+        if (status[n] > 1)
+            return ERR_PARAM;
+    memcpy(table + first, status, count);
+    return OK;
+}
+
+/* flag 0 names the digital groups, the only kind the simulated controller has */
+static int read_groups(int id, const unsigned char *table, int first, int count, int flag, int *value)
+{
+    int n, bit;
+    CHECK(id);
+    if (flag != 0 || check_range(first, count, IO_SIGNALS / GROUP_BITS) != OK)
+        return ERR_PARAM;
+    for (n = 0; n < count; n++)
+        for (value[n] = 0, bit = 0; bit < GROUP_BITS; bit++)
+            value[n] |= table[(first + n) * GROUP_BITS + bit] << bit;
+    return OK;
+}
+
+/* Writes bits low to GROUP_BITS - 1 of each group from the matching value's low bits. */
+static int write_groups(int id, unsigned char *table, int first, int count, int flag, const int *value, int low)
+{
+    int n, bit;
+    CHECK(id);
+    if (flag != 0 || check_range(first, count, IO_SIGNALS / GROUP_BITS) != OK)
+        return ERR_PARAM;
+    for (n = 0; n < count; n++)
+        if (value[n] < 0 || value[n] >= 1 << (GROUP_BITS - low))
+            return ERR_PARAM;
+    for (n = 0; n < count; n++)
+        for (bit = low; bit < GROUP_BITS; bit++)
+            table[(first + n) * GROUP_BITS + bit] = (value[n] >> (bit - low)) & 1;
+    return OK;
+}
+
+int ReadUO(int n, unsigned char *status, int id) { return read_signals(id, rc.out, n, 1, status); }
+int ReadUI(int n, unsigned char *status, int id) { return read_signals(id, rc.in, n, 1, status); }
+int ReadUOMulti(int n, int count, unsigned char *status, int id) { return read_signals(id, rc.out, n, count, status); }
+int ReadUIMulti(int n, int count, unsigned char *status, int id) { return read_signals(id, rc.in, n, count, status); }
+int DO_Out(int n, unsigned char status, int id) { return write_signals(id, rc.out, n, 1, &status); }
+int WriteUO(int n, unsigned char status, int id) { return write_signals(id, rc.out, n, 1, &status); }
+int SimWriteUI(int n, unsigned char status, int id) { return write_signals(id, rc.in, n, 1, &status); }
+int WriteUOMulti(int n, int count, const unsigned char *status, int id) { return write_signals(id, rc.out, n, count, status); }
+int SimWriteUIMulti(int n, int count, const unsigned char *status, int id) { return write_signals(id, rc.in, n, count, status); }
+
+int ReadGUO(int *value, int n, int flag, int id) { return read_groups(id, rc.out, n, 1, flag, value); }
+int ReadGUI(int *value, int n, int flag, int id) { return read_groups(id, rc.in, n, 1, flag, value); }
+int ReadGUOMulti(int n, int count, int flag, int *value, int id) { return read_groups(id, rc.out, n, count, flag, value); }
+int ReadGUIMulti(int n, int count, int flag, int *value, int id) { return read_groups(id, rc.in, n, count, flag, value); }
+int DGO_Out(int value, int n, int id) { return write_groups(id, rc.out, n, 1, 0, &value, 0); }
+int DGO_Out8(int value, int n, int id) { return write_groups(id, rc.out, n, 1, 0, &value, GROUP_BITS - 8); }
+int WriteGUO(int value, int n, int flag, int id) { return write_groups(id, rc.out, n, 1, flag, &value, 0); }
+int SimWriteGUI(int value, int n, int flag, int id) { return write_groups(id, rc.in, n, 1, flag, &value, 0); }
+int WriteGUOMulti(int n, int count, int flag, const int *value, int id) { return write_groups(id, rc.out, n, count, flag, value, 0); }
+int SimWriteGUIMulti(int n, int count, int flag, const int *value, int id) { return write_groups(id, rc.in, n, count, flag, value, 0); }
+
+/* Nothing else changes an input, so the wait ends at once: reached, or timed out. */
+int Wait(int n, unsigned char status, int id)
+{
+    unsigned char now;
+    int e = read_signals(id, rc.in, n, 1, &now);
+    if (e != OK)
+        return e;
+    if (status > 1)
+        return ERR_PARAM;
+    return now == status ? OK : ERR_TIMEOUT;
+}
+
+/* ---- user variables B, I, R, P, S and system variables ---- */
+
+#define VARS(first, count) do { CHECK(id); if (check_range(first, count, USER_VARS) != OK) return ERR_PARAM; } while (0)
+
+int WriteUserVarBYTE(int n, unsigned char value, int id) { VARS(n, 1); rc.b[n] = value; return OK; }
+int WriteUserVarINT(int n, int value, int id) { VARS(n, 1); rc.i[n] = value; return OK; }
+int WriteUserVarFLOAT(int n, float value, int id) { VARS(n, 1); rc.r[n] = value; return OK; }
+int ReadUserVarBYTE(int n, unsigned char *value, int id) { VARS(n, 1); *value = rc.b[n]; return OK; }
+int ReadUserVarINT(int n, int *value, int id) { VARS(n, 1); *value = rc.i[n]; return OK; }
+int ReadUserVarFLOAT(int n, float *value, int id) { VARS(n, 1); *value = rc.r[n]; return OK; }
+int WriteUserVarBYTEMulti(int n, int count, const unsigned char *value, int id) { VARS(n, count); memcpy(rc.b + n, value, count); return OK; }
+int WriteUserVarINTMulti(int n, int count, const int *value, int id) { VARS(n, count); memcpy(rc.i + n, value, count * sizeof(int)); return OK; }
+int WriteUserVarFLOATMulti(int n, int count, const float *value, int id) { VARS(n, count); memcpy(rc.r + n, value, count * sizeof(float)); return OK; }
+int ReadUserVarBYTEMulti(int n, int count, unsigned char *value, int id) { VARS(n, count); memcpy(value, rc.b + n, count); return OK; }
+int ReadUserVarINTMulti(int n, int count, int *value, int id) { VARS(n, count); memcpy(value, rc.i + n, count * sizeof(int)); return OK; }
+int ReadUserVarFLOATMulti(int n, int count, float *value, int id) { VARS(n, count); memcpy(value, rc.r + n, count * sizeof(float)); return OK; }
+
+/* A position variable keeps its pose, the external axes the controller drives, its coordinate
+ * system and the tool and user frames current when it was written. */
+static void write_pos(int n, const RPY *rpy, const float *ext, int coordinate)
+{
+    POS_VAR *v = &rc.p[n];
+    rpy_to_pose(rpy, v->pose);
+    memcpy(v->ext, ext, sizeof v->ext);
+    v->mword = rpy->mWord;
+    v->coordinate = coordinate;
+    v->tool = rc.cur_tool;
+    v->user = rc.cur_user;
+}
+
+static void read_pos(int n, RPY *rpy, float *ext)
+{
+    pose_to_rpy(rc.p[n].pose, rc.p[n].mword, rpy);
+    memset(ext, 0, 6 * sizeof(float));
+    memcpy(ext, rc.p[n].ext, sizeof rc.p[n].ext);
+}
+
+int WriteUserVarRPY(int n, RPY rpy, const float *ext, int coordinate, int id) { VARS(n, 1); write_pos(n, &rpy, ext, coordinate); return OK; }
+int WriteUserVarRPYS(int n, RPY rpy, const float *ext, int coordinate, int id) { VARS(n, 1); write_pos(n, &rpy, ext, coordinate); return OK; }
+
+/* The Multi forms carry six external axes a variable. */
+static int write_pos_multi(int id, int n, int count, const RPY *rpy, const float *ext, const int *coordinate)
+{
+    int k;
+    VARS(n, count);
+    for (k = 0; k < count; k++)
+        write_pos(n + k, &rpy[k], ext + 6 * k, coordinate[k]);
+    return OK;
+}
+
+int WriteUserVarRPYMulti(int n, int count, const RPY *rpy, const float *ext, const int *coordinate, int id) { return write_pos_multi(id, n, count, rpy, ext, coordinate); }
+int WriteUserVarRPYSMulti(int n, int count, const RPY *rpy, const float *ext, const int *coordinate, int id) { return write_pos_multi(id, n, count, rpy, ext, coordinate); }
+
+int ReadUserVarRPY(int n, RPY *rpy, float *ext, int *coordinate, int *tool, int *user, int id)
+{
+    VARS(n, 1);
+    read_pos(n, rpy, ext);
+    *coordinate = rc.p[n].coordinate;
+    *tool = rc.p[n].tool;
+    *user = rc.p[n].user;
+    return OK;
+}
+
+int ReadUserVarRPYMulti(int n, int count, RPY *rpy, float *ext, int *coordinate, int id)
+{
+    int k;
+    VARS(n, count);
+    for (k = 0; k < count; k++)
+    {
+        read_pos(n + k, &rpy[k], ext + 6 * k);
+        coordinate[k] = rc.p[n + k].coordinate;
+    }
+    return OK;
+}
+
+int WriteUserVarStr(int n, const char *value, int id) { VARS(n, 1); snprintf(rc.str[n], STR_SIZE, "%s", value); return OK; }
+int ReadUserVarStr(int n, char *value, int id) { VARS(n, 1); memcpy(value, rc.str[n], STR_SIZE); return OK; }
+
+int WriteUserVarStrMulti(int n, int count, const char *value, int id)
+{
+    int k;
+    VARS(n, count);
+    for (k = 0; k < count; k++)
+        snprintf(rc.str[n + k], STR_SIZE, "%s", value + k * STR_SIZE);
+    return OK;
+}
+
+int ReadUserVarStrMulti(int n, int count, char *value, int id)
+{
+    VARS(n, count);
+    memcpy(value, rc.str[n], count * STR_SIZE);
+    return OK;
+}
+
+/* $I[0] status code, $I[1] standing alarms, $I[2] current tool, $I[3] current user, $I[4] run
+ * mode; the others are not used and read 0. */
+static int sys_var(int n)
+{
+    switch (n)
+    {
+    case 0: return status_code();
+    case 1: return rc.alarms;
+    case 2: return rc.cur_tool;
+    case 3: return rc.cur_user;
+    case 4: return rc.run_mode;
+    default: return 0;
+    }
+}
+
+int ReadSysVarINTMulti(int n, int count, int *value, int id)
+{
+    int k;
+    CHECK(id);
+    if (check_range(n, count, SYS_VARS) != OK)
+        return ERR_PARAM;
+    for (k = 0; k < count; k++)
+        value[k] = sys_var(n + k);
+    return OK;
+}
+
+int ReadSysVarINT(int n, int *value, int id) { return ReadSysVarINTMulti(n, 1, value, id); }
