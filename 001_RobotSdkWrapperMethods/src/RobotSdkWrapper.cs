@@ -270,7 +270,7 @@ namespace RobotSdkWrapperMethods
         
 		// 读取当前作业名
 		[DllImport(RobotSDKName, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-        private static extern int ReadCurJobName(ref char currjobname, int ConnectID);
+        private static extern int ReadCurJobName(ref byte currjobname, int ConnectID);
         
 		//发送作业(CSHARP 禁止)
 		[DllImport(RobotSDKName, CallingConvention = CallingConvention.Cdecl,CharSet=CharSet.Ansi)]
@@ -1237,13 +1237,14 @@ namespace RobotSdkWrapperMethods
         // 读取当前作业名
         public static int ReadCurJobName(out string currjobname, int ConnectID)
         {
-            // A fixed buffer of 100 chars is used. The resulting string keeps all 100 chars,
+            // A fixed buffer of 100 bytes is used. The resulting string keeps all 100 chars,
             // including any trailing '\0' characters after the name, so callers may need to trim
             // at the first '\0'.
-            char[] currjobname_ = new char[100];
-            // The native side receives the address of the first element of a managed char array.
+            byte[] currjobname_ = new byte[100];
+            // The native side writes an ANSI string through the address of the first element of a
+            // managed byte array.
             int iRet = ReadCurJobName(ref currjobname_[0], ConnectID);
-            currjobname = new string(currjobname_);
+            currjobname = Encoding.Default.GetString(currjobname_);
             return iRet;
         }
 
