@@ -11,9 +11,11 @@
  * the wrapper's ErrorCode table.
  */
 #include <arpa/inet.h>
+#include <ctype.h>
 #include <math.h>
 #include <stdio.h>
 #include <string.h>
+#include <strings.h>
 #include <time.h>
 
 #define OK 0
@@ -22,6 +24,13 @@
 #define ERR_NOT_INIT (-6)
 #define ERR_CONNECT (-8)
 #define ERR_STATE (-9)
+#define ERR_JOB_REPLACED (-10)
+#define ERR_JOB_SPACE (-11)
+#define ERR_JOB_FIRST_PACKET (-12)
+#define ERR_DATA_LENGTH (-30)
+#define ERR_CONVERT (-31)
+#define ERR_PATH_SPACE (-32)
+#define ERR_JOB_NAME (-36)
 #define ERR_SOCKET_ID (-21)
 
 #define CONNECTIONS 8
@@ -39,6 +48,10 @@
 #define USER_VARS 100
 #define SYS_VARS 100
 #define STR_SIZE 512
+#define JOBS 32
+#define JOB_NAME 33     /* 32 characters and the terminator */
+#define JOB_BYTES 40960 /* each of a job's two streams */
+#define OFFLINE_BUFFER 65536
 #define JOG_STEP 1.0f   /* mm or deg at 100 % speed scale */
 
 /* MOTION_TYPE */
@@ -96,6 +109,9 @@ typedef struct
     float fc_sensor[6];
 } T_SEND_ROBOT_PARA;
 
+typedef struct { char name[JOB_NAME], parentName[JOB_NAME]; int lineNum, status, posNum; } JobInfo;
+typedef struct { int paraType, typeLength; char val[100], minVal[100], maxVal[100]; } INST_PARA;
+typedef struct { short code; int paraLen, paraNum; INST_PARA para[20]; } INST;
 typedef struct { float N[3], O[3], A[3], P[3], exAxis[6]; } ROB_POS;
 typedef struct { float px, py, pz, rx, ry, rz; float exAxis[6]; } ROB_POS_RPY;
 typedef struct { unsigned char enable; unsigned char reserved[105]; } AXIS_INTERF_DATA;
@@ -127,6 +143,14 @@ typedef struct
     int coordinate, tool, user, mword;
 } POS_VAR;
 
+/* A job in the controller's store: its job and data streams as sent. */
+typedef struct
+{
+    char name[JOB_NAME];
+    int job_len, data_len;
+    unsigned char job[JOB_BYTES], data[JOB_BYTES];
+} JOB;
+
 static struct
 {
     int flags;                          /* ST_* bits but ST_ALARM, which the alarm list gives */
@@ -151,6 +175,10 @@ static struct
     int i[USER_VARS];
     float r[USER_VARS];
     char str[USER_VARS][STR_SIZE];
+    JOB job[JOBS];
+    int jobs;
+    char current_job[JOB_NAME];         /* "" while none is open */
+    int offline_used;                   /* bytes queued in the offline buffer */
     unsigned char in[IO_SIGNALS], out[IO_SIGNALS];
     AXIS_INTERF_DATA axis_interf[INTERF_FILES];
     CUBE_INTERF_DATA cube[INTERF_FILES];
@@ -1228,3 +1256,260 @@ int ReadSysVarINTMulti(int n, int count, int *value, int id)
 }
 
 int ReadSysVarINT(int n, int *value, int id) { return ReadSysVarINTMulti(n, 1, value, id); }
+
+/* ---- jobs ---- */
+
+/* The stored job of that name, with or without the .JBI ending; NULL if there is none. */
+static JOB *find_job(const char *name)
+{
+    size_t n = strlen(name);
+    int k;
+    if (n > 4 && strcasecmp(name + n - 4, ".JBI") == 0)
+        n -= 4;
+    for (k = 0; k < rc.jobs; k++)
+        if (strlen(rc.job[k].name) == n && strncmp(rc.job[k].name, name, n) == 0)
+            return &rc.job[k];
+    return NULL;
+}
+
+static int count_lines(const unsigned char *text, int len)
+{
+    int k, lines = len > 0 && text[len - 1] != '\n';
+    for (k = 0; k < len; k++)
+        lines += text[k] == '\n';
+    return lines;
+}
+
+/* Copies the name on the job's "//NAME" line and returns its length; -1 if there is no such line. */
+static int name_line(const unsigned char *job, int len, char *name)
+{
+    int k = 0, n;
+    while (k < len)
+    {
+        if (len - k > 7 && memcmp(job + k, "//NAME ", 7) == 0)
+        {
+            for (n = 0, k += 7; k < len && !isspace(job[k]); n++, k++)
+                if (n < JOB_NAME - 1)
+                    name[n] = job[k];
+            name[n < JOB_NAME - 1 ? n : JOB_NAME - 1] = 0;
+            return n;
+        }
+        while (k < len && job[k++] != '\n')
+            ;
+    }
+    return -1;
+}
+
+/* Stores a job under the name its "//NAME" line gives; a job of that name is replaced. */
+int SendJobNet(const unsigned char *job, int job_len, const unsigned char *data, int data_len, int id)
+{
+    char name[JOB_NAME] = "";
+    int n;
+    JOB *j;
+    CHECK(id);
+    if (job_len < 1 || job_len > JOB_BYTES || data_len < 0 || data_len > JOB_BYTES)
+        return ERR_DATA_LENGTH;
+    n = name_line(job, job_len, name);
+    if (n < 0)
+        return ERR_JOB_FIRST_PACKET;
+    if (n == 0 || n >= JOB_NAME)
+        return ERR_JOB_NAME;
+    j = find_job(name);
+    if (j == NULL && rc.jobs == JOBS)
+        return ERR_JOB_SPACE;
+    n = j != NULL;
+    if (j == NULL)
+        j = &rc.job[rc.jobs++];
+    memcpy(j->name, name, JOB_NAME);
+    j->job_len = job_len;
+    j->data_len = data_len;
+    memcpy(j->job, job, job_len);
+    memcpy(j->data, data, data_len);
+    return n ? ERR_JOB_REPLACED : OK;
+}
+
+int ReadJobNameList(char *list, int *count, int id)
+{
+    int k;
+    CHECK(id);
+    for (k = 0; k < rc.jobs; k++)
+        memcpy(list + k * JOB_NAME, rc.job[k].name, JOB_NAME);
+    *count = rc.jobs;
+    return OK;
+}
+
+int ReceiveJob(const char *name, unsigned char *job, int *job_len, unsigned char *data, int *data_len, int id)
+{
+    JOB *j;
+    CHECK(id);
+    j = find_job(name);
+    if (j == NULL)
+        return ERR_JOB_NAME;
+    memcpy(job, j->job, j->job_len);
+    memcpy(data, j->data, j->data_len);
+    *job_len = j->job_len;
+    *data_len = j->data_len;
+    return OK;
+}
+
+/* Opens a stored job as the main job. */
+int OpenJob(const char *name, int id)
+{
+    JOB *j;
+    CHECK(id);
+    j = find_job(name);
+    if (j == NULL)
+        return ERR_JOB_NAME;
+    memcpy(rc.current_job, j->name, JOB_NAME);
+    rc.flags |= ST_JOB_OPEN;
+    return OK;
+}
+
+static void close_job(void)
+{
+    rc.current_job[0] = 0;
+    rc.flags &= ~ST_JOB_OPEN;
+}
+
+int DelJob(const char *name, int id)
+{
+    JOB *j;
+    CHECK(id);
+    j = find_job(name);
+    if (j == NULL)
+        return ERR_JOB_NAME;
+    if (strcmp(j->name, rc.current_job) == 0)
+        close_job();
+    memmove(j, j + 1, (&rc.job[--rc.jobs] - j) * sizeof(JOB));
+    return OK;
+}
+
+int ClearJobList(int id)
+{
+    CHECK(id);
+    rc.jobs = 0;
+    close_job();
+    return OK;
+}
+
+int ReadCurJobName(char *name, int id)
+{
+    CHECK(id);
+    memcpy(name, rc.current_job, JOB_NAME);
+    return OK;
+}
+
+/* status: 0 stopped, 1 running, 2 paused; posNum: the lines of its data stream. */
+int ReadCurJobInfo(JobInfo *info, int id)
+{
+    JOB *j;
+    CHECK(id);
+    memset(info, 0, sizeof *info);
+    j = find_job(rc.current_job);
+    if (j == NULL)
+        return OK;
+    memcpy(info->name, j->name, JOB_NAME);
+    memcpy(info->parentName, j->name, JOB_NAME);
+    info->lineNum = count_lines(j->job, j->job_len);
+    info->status = rc.flags & ST_RUNNING ? 1 : rc.flags & ST_PAUSED ? 2 : 0;
+    info->posNum = count_lines(j->data, j->data_len);
+    return OK;
+}
+
+/* status: 1 if the job is the open main job, else 0. */
+int ReadJobOpen(const char *name, int *status, int id)
+{
+    JOB *j;
+    CHECK(id);
+    j = find_job(name);
+    if (j == NULL)
+        return ERR_JOB_NAME;
+    *status = strcmp(j->name, rc.current_job) == 0;
+    return OK;
+}
+
+/* Offline: writes the text file's lines as a job beside it, NAME'd after the file's base name,
+ * with the ending .JBI. */
+static int write_jbi(const char *path)
+{
+    char out[4096], line[1024];
+    const char *base, *dot;
+    FILE *in, *jbi;
+    if (!initialised)
+        return ERR_NOT_INIT;
+    if (strchr(path, ' ') != NULL)
+        return ERR_PATH_SPACE;
+    base = strrchr(path, '/') != NULL ? strrchr(path, '/') + 1 : path;
+    dot = strrchr(base, '.') != NULL ? strrchr(base, '.') : base + strlen(base);
+    if (*base == 0 || snprintf(out, sizeof out, "%.*s.JBI", (int)(dot - path), path) >= (int)sizeof out)
+        return ERR_CONVERT;
+    in = fopen(path, "r");
+    if (in == NULL)
+        return ERR_CONVERT;
+    jbi = fopen(out, "w");
+    if (jbi == NULL)
+    {
+        fclose(in);
+        return ERR_CONVERT;
+    }
+    fprintf(jbi, "//NAME %.*s\n", (int)(dot - base), base);
+    while (fgets(line, sizeof line, in) != NULL)
+        fputs(line, jbi);
+    fclose(in);
+    return fclose(jbi) == 0 ? OK : ERR_CONVERT;
+}
+
+int CreateJob(const char *path) { return write_jbi(path); }
+int ConvertJob(const char *path) { return write_jbi(path); }
+
+/* ---- the offline buffer: queued instructions and data, until cleared ---- */
+
+static int queue(int id, int bytes)
+{
+    CHECK(id);
+    if (bytes > OFFLINE_BUFFER - rc.offline_used)
+        return ERR_JOB_SPACE;
+    rc.offline_used += bytes;
+    return OK;
+}
+
+int Send_RCInst(INST inst, int id)
+{
+    CHECK(id);
+    if (inst.paraNum < 0 || inst.paraNum > 20)
+        return ERR_PARAM;
+    return queue(id, (int)(sizeof inst - (20 - inst.paraNum) * sizeof(INST_PARA)));
+}
+
+int Delay(float seconds, int id)
+{
+    CHECK(id);
+    if (!(seconds >= 0))
+        return ERR_PARAM;
+    return queue(id, sizeof seconds);
+}
+
+int SendPosData(const unsigned char *data, int len, int id)
+{
+    CHECK(id);
+    if (len < 1)
+        return ERR_DATA_LENGTH;
+    return queue(id, len);
+}
+
+int ReadRemainOfflineBuffSize(int *remain, int id)
+{
+    CHECK(id);
+    *remain = OFFLINE_BUFFER - rc.offline_used;
+    return OK;
+}
+
+static int clear_buffer(int id)
+{
+    CHECK(id);
+    rc.offline_used = 0;
+    return OK;
+}
+
+int ClearBuffer(int id) { return clear_buffer(id); }
+int ClearJobBuffer(int id) { return clear_buffer(id); }
