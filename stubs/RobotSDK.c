@@ -27,11 +27,11 @@
 #define ERR_JOB_REPLACED (-10)
 #define ERR_JOB_SPACE (-11)
 #define ERR_JOB_FIRST_PACKET (-12)
+#define ERR_SOCKET_ID (-21)
 #define ERR_DATA_LENGTH (-30)
 #define ERR_CONVERT (-31)
 #define ERR_PATH_SPACE (-32)
 #define ERR_JOB_NAME (-36)
-#define ERR_SOCKET_ID (-21)
 
 #define CONNECTIONS 8
 #define AXES 6          /* robot joints; joint i is pose component i: x y z (mm) rx ry rz (deg) */
@@ -52,6 +52,10 @@
 #define JOB_NAME 33     /* 32 characters and the terminator */
 #define JOB_BYTES 40960 /* each of a job's two streams */
 #define OFFLINE_BUFFER 65536
+#define WELDERS 2
+#define WELD_FILES 16   /* arc start, arc end, welding condition, weaving and tracking files */
+#define STACK_FILES 16
+#define STACK_POINT_BYTES 4096
 #define JOG_STEP 1.0f   /* mm or deg at 100 % speed scale */
 
 /* MOTION_TYPE */
@@ -110,6 +114,29 @@ typedef struct
 } T_SEND_ROBOT_PARA;
 
 typedef struct { char name[JOB_NAME], parentName[JOB_NAME]; int lineNum, status, posNum; } JobInfo;
+typedef struct { int flagcountnum, flagrownum, flagcolnum, flaglayernum, flagstepnum; } PALL_FILE_COUNTER;
+typedef struct { short filenum; int realtotalnum, breakflag, stackcount, breakcount; } PALL_FLAG_MSG;
+
+typedef struct
+{
+    float product_length, product_wide, product_height, product_weight;
+    float pallet_length, pallet_wide, pallet_height, row_space, col_space;
+    int stacktype, stacklayernum, stackrownum, stackcolnum;
+    int verirownum, vericolnum, horirownum, horicolnum, startform, imageflag;
+} PALL_FILE_PRO;
+
+#pragma pack(push, 4)
+typedef struct
+{
+    double welder_current, welder_voltage, welder_wirespeed, welder_wirecurrent;
+    float welder_lagtime, welder_current2, welder_voltage2, welder_wirespeed2, welder_wirecurrent2;
+    float set_welder_current, set_welder_voltage, set_welder_wirespeed;
+    float set_welder_current2, set_welder_voltage2, set_welder_wirespeed2;
+    int welder_error_code, welder_error_code2;
+    double welder_current_track;
+    int s_iRcvBatCnt;
+} ARCWELD_FEEDBACK;
+#pragma pack(pop)
 typedef struct { int paraType, typeLength; char val[100], minVal[100], maxVal[100]; } INST_PARA;
 typedef struct { short code; int paraLen, paraNum; INST_PARA para[20]; } INST;
 typedef struct { float N[3], O[3], A[3], P[3], exAxis[6]; } ROB_POS;
@@ -142,6 +169,17 @@ typedef struct
     float ext[EXT_AXES];
     int coordinate, tool, user, mword;
 } POS_VAR;
+
+/* A palletizing file: what the stack commands sent for it. */
+typedef struct
+{
+    int stored;
+    PALL_FILE_PRO pro;
+    PALL_FILE_COUNTER counter;
+    PALL_FLAG_MSG flag;
+    int point_len;
+    unsigned char point[STACK_POINT_BYTES];
+} STACK_FILE;
 
 /* A job in the controller's store: its job and data streams as sent. */
 typedef struct
@@ -179,6 +217,16 @@ static struct
     int jobs;
     char current_job[JOB_NAME];         /* "" while none is open */
     int offline_used;                   /* bytes queued in the offline buffer */
+    struct { int arc_on; float current, voltage; } welder[WELDERS];
+    float weld_file[WELD_FILES][2];     /* welding condition: current, voltage */
+    int weave, weave_file, weave_ref;   /* weave: 0 off, else the WAVEON form that started it */
+    float weave_para[4];
+    int track_arc, track_laser;         /* track_laser: 0 off, 1 absolute, 2 relative */
+    float track_offset[2];
+    int amend_on, amend_coord, amend_type;
+    int weld_reads;
+    STACK_FILE stack[STACK_FILES];
+    int stack_file;
     unsigned char in[IO_SIGNALS], out[IO_SIGNALS];
     AXIS_INTERF_DATA axis_interf[INTERF_FILES];
     CUBE_INTERF_DATA cube[INTERF_FILES];
@@ -214,6 +262,7 @@ int RobotInit(void)
     rc.run_mode = RUN_MODES - 1;
     rc.speed_scale = 100;
     rc.axis = 1;
+    rc.stack_file = -1;
     start_time = time(NULL);
     initialised = 1;
     return OK;
@@ -1513,3 +1562,203 @@ static int clear_buffer(int id)
 
 int ClearBuffer(int id) { return clear_buffer(id); }
 int ClearJobBuffer(int id) { return clear_buffer(id); }
+
+/* ---- arc welding: welder 0 and, for the 2 forms, welder 1 ---- */
+
+static int check_file(int n, int size)
+{
+    return n >= 0 && n < size ? OK : ERR_PARAM;
+}
+
+#define WELD_FILE(n) do { CHECK(id); if (check_file(n, WELD_FILES) != OK) return ERR_PARAM; } while (0)
+
+/* Sets a welder's current and voltage, keeping them in welding condition file n. */
+static void set_weld(int welder, int n, float current, float voltage)
+{
+    rc.welder[welder].current = rc.weld_file[n][0] = current;
+    rc.welder[welder].voltage = rc.weld_file[n][1] = voltage;
+}
+
+static int arc_on(int id, int welder, short start_file, short weld_file, const float *ui)
+{
+    WELD_FILE(start_file);
+    WELD_FILE(weld_file);
+    if (ui != NULL)
+        set_weld(welder, weld_file, ui[0], ui[1]);
+    else
+        set_weld(welder, weld_file, rc.weld_file[weld_file][0], rc.weld_file[weld_file][1]);
+    rc.welder[welder].arc_on = 1;
+    return OK;
+}
+
+static int arc_off(int id, int welder, short end_file)
+{
+    WELD_FILE(end_file);
+    rc.welder[welder].arc_on = 0;
+    return OK;
+}
+
+int ARCON(short start_file, short weld_file, int id) { return arc_on(id, 0, start_file, weld_file, NULL); }
+int ARCON_UI(short start_file, short weld_file, float i, float u, int id) { float ui[2] = { i, u }; return arc_on(id, 0, start_file, weld_file, ui); }
+int ARCON_UI2(short start_file, short weld_file, float i, float u, int id) { float ui[2] = { i, u }; return arc_on(id, 1, start_file, weld_file, ui); }
+int ARCOFF(short end_file, int id) { return arc_off(id, 0, end_file); }
+int ARCOFF_UI(short end_file, float i, float u, float t, int id) { return arc_off(id, 0, end_file); }
+int ARCOFF_UI2(short end_file, float i, float u, float t, int id) { return arc_off(id, 1, end_file); }
+int PARA_S_UI(short n, float i, float u, int id) { WELD_FILE(n); set_weld(0, n, i, u); return OK; }
+int PARA_S_UI2(short n, float i, float u, int id) { WELD_FILE(n); set_weld(1, n, i, u); return OK; }
+
+/* The welders give their set current and voltage while the arc burns, else 0; arc tracking
+ * follows the current of welder 0. */
+int ReadWeldPara(ARCWELD_FEEDBACK *p, int id)
+{
+    CHECK(id);
+    memset(p, 0, sizeof *p);
+    p->set_welder_current = rc.welder[0].current;
+    p->set_welder_voltage = rc.welder[0].voltage;
+    p->set_welder_current2 = rc.welder[1].current;
+    p->set_welder_voltage2 = rc.welder[1].voltage;
+    if (rc.welder[0].arc_on)
+    {
+        p->welder_current = rc.welder[0].current;
+        p->welder_voltage = rc.welder[0].voltage;
+        p->welder_current_track = rc.track_arc ? p->welder_current : 0;
+    }
+    if (rc.welder[1].arc_on)
+    {
+        p->welder_current2 = rc.welder[1].current;
+        p->welder_voltage2 = rc.welder[1].voltage;
+    }
+    p->s_iRcvBatCnt = ++rc.weld_reads;
+    return OK;
+}
+
+/* ---- weaving, seam tracking and correction ---- */
+
+enum { WEAVE_OFF, WEAVE_SIN, WEAVE_MOON, WEAVE_ANGLE, WEAVE_L, WEAVE_CIRCLE, WEAVE_8, WEAVE_FILE };
+
+static int weave_on(int id, int pattern, float frequency, float amplitude, float a, float b)
+{
+    CHECK(id);
+    rc.weave = pattern;
+    rc.weave_para[0] = frequency;
+    rc.weave_para[1] = amplitude;
+    rc.weave_para[2] = a;
+    rc.weave_para[3] = b;
+    return OK;
+}
+
+int WAVEON_SIN(float f, float amp, float left, float right, int id) { return weave_on(id, WEAVE_SIN, f, amp, left, right); }
+int WAVEON_MOON(float f, float amp, float left, float right, int id) { return weave_on(id, WEAVE_MOON, f, amp, left, right); }
+int WAVEON_ANGLE(float f, float amp, float left, float right, int id) { return weave_on(id, WEAVE_ANGLE, f, amp, left, right); }
+int WAVEON_L(float f, float amp, float left, float right, int id) { return weave_on(id, WEAVE_L, f, amp, left, right); }
+int WAVEON_CIRCLE(float f, float amp, float radius, int id) { return weave_on(id, WEAVE_CIRCLE, f, amp, radius, 0); }
+int WAVEON_8(float f, float amp, float radius, int id) { return weave_on(id, WEAVE_8, f, amp, radius, 0); }
+int WAVEON(short n, int id) { WELD_FILE(n); rc.weave_file = n; return weave_on(id, WEAVE_FILE, 0, 0, 0, 0); }
+int WAVEOFF(int id) { return weave_on(id, WEAVE_OFF, 0, 0, 0, 0); }
+int WREFP(short type, int id) { CHECK(id); rc.weave_ref = type; return OK; }
+int WAVEREF(short type, int id) { CHECK(id); rc.weave_ref = type; return OK; }
+
+static int track(int id, short n, int arc, int laser, float y, float z, short pos)
+{
+    WELD_FILE(n);
+    if (laser == 2 && check_file(pos, USER_VARS) != OK)
+        return ERR_PARAM;
+    rc.track_arc = arc;
+    rc.track_laser = laser;
+    rc.track_offset[0] = y;
+    rc.track_offset[1] = z;
+    return OK;
+}
+
+int TRACKON_ARC(short n, int id) { return track(id, n, 1, rc.track_laser, rc.track_offset[0], rc.track_offset[1], 0); }
+int TRACKON_LASER_ABSOLUTE(short n, float y, float z, int id) { return track(id, n, rc.track_arc, 1, y, z, 0); }
+int TRACKON_LASER_RELATIVE(short n, float y, float z, short pos, short mode, int id) { return track(id, n, rc.track_arc, 2, y, z, pos); }
+int TRACKON_ARC_LASER_ABSOLUTE(short n, float y, float z, int id) { return track(id, n, 1, 1, y, z, 0); }
+int TRACKON_ARC_LASER_RELATIVE(short n, float y, float z, short pos, short mode, int id) { return track(id, n, 1, 2, y, z, pos); }
+int TRACKOFF_ARC(int id) { CHECK(id); rc.track_arc = 0; return OK; }
+int TRACKOFF_LASER(int id) { CHECK(id); rc.track_laser = 0; return OK; }
+int TRACKOFF_ARC_LASER(int id) { CHECK(id); rc.track_arc = rc.track_laser = 0; return OK; }
+
+int AMENDON(short coordinate, short type, int id)
+{
+    CHECK(id);
+    rc.amend_on = 1;
+    rc.amend_coord = coordinate;
+    rc.amend_type = type;
+    return OK;
+}
+
+int AMENDOFF(int id) { CHECK(id); rc.amend_on = 0; return OK; }
+
+/* ---- arc moves move like the MOV forms ---- */
+
+VAR_MOVE(ARCJ_P, MOVJ, S0)
+VAR_MOVE(ARCJ_P_INTERLOCK, MOVJ, S1)
+VAR_MOVE(ARCL_P, MOVL, S0)
+VAR_MOVE(ARCL_P_INTERLOCK, MOVL, S1)
+VAR_MOVE(ARCL_P_COORD, MOVL, S1)
+VAR_MOVE(ARCL_P_COORD_INTERLOCK, MOVL, S2)
+VAR_CIRCLE(ARCC_P, S0)
+VAR_CIRCLE(ARCC_P_INTERLOCK, S1)
+VAR_CIRCLE(ARCC_P_COORD, S1)
+VAR_CIRCLE(ARCC_P_COORD_INTERLOCK, S2)
+RPY_MOVE_TU(ARCJ_RPY, MOVJ, S0)
+RPY_MOVE_TU(ARCJ_RPY_INTERLOCK, MOVJ, S1)
+RPY_MOVE_TU(ARCL_RPY, MOVL, S0)
+RPY_MOVE_TU(ARCL_RPY_INTERLOCK, MOVL, S1)
+RPY_MOVE_TU(ARCL_RPY_COORD, MOVL, S1)
+RPY_MOVE_TU(ARCL_RPY_COORD_INTERLOCK, MOVL, S2)
+RPY_CIRCLE(ARCC_RPY, S0)
+RPY_CIRCLE(ARCC_RPY_INTERLOCK, S1)
+RPY_CIRCLE(ARCC_RPY_COORD, S1)
+RPY_CIRCLE(ARCC_RPY_COORD_INTERLOCK, S2)
+
+/* ---- palletizing ---- */
+
+static STACK_FILE *stack_file(int n)
+{
+    if (check_file(n, STACK_FILES) != OK)
+        return NULL;
+    rc.stack[n].stored = 1;
+    return &rc.stack[n];
+}
+
+#define STACK(f, n) do { CHECK(id); f = stack_file(n); if (f == NULL) return ERR_PARAM; } while (0)
+
+int SendStackProData(short n, PALL_FILE_PRO pro, int id) { STACK_FILE *f; STACK(f, n); f->pro = pro; return OK; }
+int SendStackCount(short n, PALL_FILE_COUNTER counter, int id) { STACK_FILE *f; STACK(f, n); f->counter = counter; return OK; }
+int SendStackFlagData(PALL_FLAG_MSG flag, int id) { STACK_FILE *f; STACK(f, flag.filenum); f->flag = flag; return OK; }
+
+static int stack_points(int id, short n, const unsigned char *data, int len)
+{
+    STACK_FILE *f;
+    CHECK(id);
+    if (len < 1 || len > STACK_POINT_BYTES)
+        return ERR_DATA_LENGTH;
+    STACK(f, n);
+    memcpy(f->point, data, len);
+    f->point_len = len;
+    return OK;
+}
+
+int SendStackPointData(short n, const unsigned char *data, int len, int id) { return stack_points(id, n, data, len); }
+int SendStackPointData2(short n, const unsigned char *data, int len, int id) { return stack_points(id, n, data, len); }
+
+int ReadCurStacCount(short n, int *count, int id)
+{
+    CHECK(id);
+    if (check_file(n, STACK_FILES) != OK)
+        return ERR_PARAM;
+    *count = rc.stack[n].flag.stackcount;
+    return OK;
+}
+
+/* Enters palletizing with a file that holds data. */
+int SendStackFileNum(short n, int id)
+{
+    CHECK(id);
+    if (check_file(n, STACK_FILES) != OK || !rc.stack[n].stored)
+        return ERR_PARAM;
+    rc.stack_file = n;
+    return OK;
+}
