@@ -251,6 +251,12 @@ static int check(int id)
 
 #define CHECK(id) do { int e_ = check(id); if (e_ != OK) return e_; } while (0)
 
+/* first to first + count - 1 lie within a table of size entries */
+static int check_range(int first, int count, int size)
+{
+    return first >= 0 && count >= 1 && first <= size - count ? OK : ERR_PARAM;
+}
+
 /* ---- initialisation and connection ---- */
 
 /* Starts the simulated controller afresh: servo off, stopped, at home, safety door signal on. */
@@ -769,7 +775,7 @@ static int move_noap(int id, const float *N, const float *O, const float *A, con
 static int move_var(int id, int n, int type, float speed)
 {
     CHECK(id);
-    if (n < 0 || n >= USER_VARS)
+    if (check_range(n, 1, USER_VARS) != OK)
         return ERR_PARAM;
     return move_pose(id, rc.p[n].pose, rc.p[n].ext, 0, 0, rc.p[n].mword, type, speed);
 }
@@ -858,7 +864,7 @@ int MOVJ2(const float *joint, short tool, short user, float speed, short acc, sh
 int Send_ShiftOnP(int n, int coordinate, int id)
 {
     CHECK(id);
-    if (n < 0 || n >= USER_VARS)
+    if (check_range(n, 1, USER_VARS) != OK)
         return ERR_PARAM;
     memcpy(rc.shift, rc.p[n].pose, sizeof rc.shift);
     rc.shift_on = 1;
@@ -972,7 +978,7 @@ int SendFwdMotion(int direction, int id)
 static int set_frame(int id, float *table, int n, int size, const RPY *value)
 {
     CHECK(id);
-    if (n < 0 || n >= size)
+    if (check_range(n, 1, size) != OK)
         return ERR_PARAM;
     rpy_to_pose(value, table + 6 * n);
     return OK;
@@ -1077,7 +1083,7 @@ int ReadJointBaseNOAP(const float *N, const float *O, const float *A, const floa
 int SetAxisInsertData(int n, AXIS_INTERF_DATA data, int id)
 {
     CHECK(id);
-    if (n < 0 || n >= INTERF_FILES)
+    if (check_range(n, 1, INTERF_FILES) != OK)
         return ERR_PARAM;
     rc.axis_interf[n] = data;
     return OK;
@@ -1086,19 +1092,13 @@ int SetAxisInsertData(int n, AXIS_INTERF_DATA data, int id)
 int SetCubeInsertData(int n, CUBE_INTERF_DATA data, int id)
 {
     CHECK(id);
-    if (n < 0 || n >= INTERF_FILES)
+    if (check_range(n, 1, INTERF_FILES) != OK)
         return ERR_PARAM;
     rc.cube[n] = data;
     return OK;
 }
 
 /* ---- I/O signals and groups ---- */
-
-/* first to first + count - 1 lie within a table of size entries */
-static int check_range(int first, int count, int size)
-{
-    return first >= 0 && count >= 1 && first <= size - count ? OK : ERR_PARAM;
-}
 
 static int read_signals(int id, const unsigned char *table, int first, int count, unsigned char *status)
 {
@@ -1565,12 +1565,7 @@ int ClearJobBuffer(int id) { return clear_buffer(id); }
 
 /* ---- arc welding: welder 0 and, for the 2 forms, welder 1 ---- */
 
-static int check_file(int n, int size)
-{
-    return n >= 0 && n < size ? OK : ERR_PARAM;
-}
-
-#define WELD_FILE(n) do { CHECK(id); if (check_file(n, WELD_FILES) != OK) return ERR_PARAM; } while (0)
+#define WELD_FILE(n) do { CHECK(id); if (check_range(n, 1, WELD_FILES) != OK) return ERR_PARAM; } while (0)
 
 /* Sets a welder's current and voltage, keeping them in welding condition file n. */
 static void set_weld(int welder, int n, float current, float voltage)
@@ -1661,7 +1656,7 @@ int WAVEREF(short type, int id) { CHECK(id); rc.weave_ref = type; return OK; }
 static int track(int id, short n, int arc, int laser, float y, float z, short pos)
 {
     WELD_FILE(n);
-    if (laser == 2 && check_file(pos, USER_VARS) != OK)
+    if (laser == 2 && check_range(pos, 1, USER_VARS) != OK)
         return ERR_PARAM;
     rc.track_arc = arc;
     rc.track_laser = laser;
@@ -1717,7 +1712,7 @@ RPY_CIRCLE(ARCC_RPY_COORD_INTERLOCK, S2)
 
 static STACK_FILE *stack_file(int n)
 {
-    if (check_file(n, STACK_FILES) != OK)
+    if (check_range(n, 1, STACK_FILES) != OK)
         return NULL;
     rc.stack[n].stored = 1;
     return &rc.stack[n];
@@ -1747,7 +1742,7 @@ int SendStackPointData2(short n, const unsigned char *data, int len, int id) { r
 int ReadCurStacCount(short n, int *count, int id)
 {
     CHECK(id);
-    if (check_file(n, STACK_FILES) != OK)
+    if (check_range(n, 1, STACK_FILES) != OK)
         return ERR_PARAM;
     *count = rc.stack[n].flag.stackcount;
     return OK;
@@ -1757,7 +1752,7 @@ int ReadCurStacCount(short n, int *count, int id)
 int SendStackFileNum(short n, int id)
 {
     CHECK(id);
-    if (check_file(n, STACK_FILES) != OK || !rc.stack[n].stored)
+    if (check_range(n, 1, STACK_FILES) != OK || !rc.stack[n].stored)
         return ERR_PARAM;
     rc.stack_file = n;
     return OK;
