@@ -257,6 +257,9 @@ static int check_range(int first, int count, int size)
     return first >= 0 && count >= 1 && first <= size - count ? OK : ERR_PARAM;
 }
 
+/* An open connection, and first to first + count - 1 within a table of size entries. */
+#define CHECK_RANGE(first, count, size) do { CHECK(id); if (check_range(first, count, size) != OK) return ERR_PARAM; } while (0)
+
 /* ---- initialisation and connection ---- */
 
 /* Starts the simulated controller afresh: servo off, stopped, at home, safety door signal on. */
@@ -774,9 +777,7 @@ static int move_noap(int id, const float *N, const float *O, const float *A, con
 /* Moves to position variable P[n]. */
 static int move_var(int id, int n, int type, float speed)
 {
-    CHECK(id);
-    if (check_range(n, 1, USER_VARS) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(n, 1, USER_VARS);
     return move_pose(id, rc.p[n].pose, rc.p[n].ext, 0, 0, rc.p[n].mword, type, speed);
 }
 
@@ -863,9 +864,7 @@ int MOVJ2(const float *joint, short tool, short user, float speed, short acc, sh
 /* Shift: later moves are offset by position variable P[n] until it is switched off. */
 int Send_ShiftOnP(int n, int coordinate, int id)
 {
-    CHECK(id);
-    if (check_range(n, 1, USER_VARS) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(n, 1, USER_VARS);
     memcpy(rc.shift, rc.p[n].pose, sizeof rc.shift);
     rc.shift_on = 1;
     return OK;
@@ -977,9 +976,7 @@ int SendFwdMotion(int direction, int id)
 
 static int set_frame(int id, float *table, int n, int size, const RPY *value)
 {
-    CHECK(id);
-    if (check_range(n, 1, size) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(n, 1, size);
     rpy_to_pose(value, table + 6 * n);
     return OK;
 }
@@ -1082,18 +1079,14 @@ int ReadJointBaseNOAP(const float *N, const float *O, const float *A, const floa
 
 int SetAxisInsertData(int n, AXIS_INTERF_DATA data, int id)
 {
-    CHECK(id);
-    if (check_range(n, 1, INTERF_FILES) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(n, 1, INTERF_FILES);
     rc.axis_interf[n] = data;
     return OK;
 }
 
 int SetCubeInsertData(int n, CUBE_INTERF_DATA data, int id)
 {
-    CHECK(id);
-    if (check_range(n, 1, INTERF_FILES) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(n, 1, INTERF_FILES);
     rc.cube[n] = data;
     return OK;
 }
@@ -1102,9 +1095,7 @@ int SetCubeInsertData(int n, CUBE_INTERF_DATA data, int id)
 
 static int read_signals(int id, const unsigned char *table, int first, int count, unsigned char *status)
 {
-    CHECK(id);
-    if (check_range(first, count, IO_SIGNALS) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(first, count, IO_SIGNALS);
     memcpy(status, table + first, count);
     return OK;
 }
@@ -1112,9 +1103,7 @@ static int read_signals(int id, const unsigned char *table, int first, int count
 static int write_signals(int id, unsigned char *table, int first, int count, const unsigned char *status)
 {
     int n;
-    CHECK(id);
-    if (check_range(first, count, IO_SIGNALS) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(first, count, IO_SIGNALS);
     for (n = 0; n < count; n++)
         if (status[n] > 1)
             return ERR_PARAM;
@@ -1186,20 +1175,18 @@ int Wait(int n, unsigned char status, int id)
 
 /* ---- user variables B, I, R, P, S and system variables ---- */
 
-#define VARS(first, count) do { CHECK(id); if (check_range(first, count, USER_VARS) != OK) return ERR_PARAM; } while (0)
-
-int WriteUserVarBYTE(int n, unsigned char value, int id) { VARS(n, 1); rc.b[n] = value; return OK; }
-int WriteUserVarINT(int n, int value, int id) { VARS(n, 1); rc.i[n] = value; return OK; }
-int WriteUserVarFLOAT(int n, float value, int id) { VARS(n, 1); rc.r[n] = value; return OK; }
-int ReadUserVarBYTE(int n, unsigned char *value, int id) { VARS(n, 1); *value = rc.b[n]; return OK; }
-int ReadUserVarINT(int n, int *value, int id) { VARS(n, 1); *value = rc.i[n]; return OK; }
-int ReadUserVarFLOAT(int n, float *value, int id) { VARS(n, 1); *value = rc.r[n]; return OK; }
-int WriteUserVarBYTEMulti(int n, int count, const unsigned char *value, int id) { VARS(n, count); memcpy(rc.b + n, value, count); return OK; }
-int WriteUserVarINTMulti(int n, int count, const int *value, int id) { VARS(n, count); memcpy(rc.i + n, value, count * sizeof(int)); return OK; }
-int WriteUserVarFLOATMulti(int n, int count, const float *value, int id) { VARS(n, count); memcpy(rc.r + n, value, count * sizeof(float)); return OK; }
-int ReadUserVarBYTEMulti(int n, int count, unsigned char *value, int id) { VARS(n, count); memcpy(value, rc.b + n, count); return OK; }
-int ReadUserVarINTMulti(int n, int count, int *value, int id) { VARS(n, count); memcpy(value, rc.i + n, count * sizeof(int)); return OK; }
-int ReadUserVarFLOATMulti(int n, int count, float *value, int id) { VARS(n, count); memcpy(value, rc.r + n, count * sizeof(float)); return OK; }
+int WriteUserVarBYTE(int n, unsigned char value, int id) { CHECK_RANGE(n, 1, USER_VARS); rc.b[n] = value; return OK; }
+int WriteUserVarINT(int n, int value, int id) { CHECK_RANGE(n, 1, USER_VARS); rc.i[n] = value; return OK; }
+int WriteUserVarFLOAT(int n, float value, int id) { CHECK_RANGE(n, 1, USER_VARS); rc.r[n] = value; return OK; }
+int ReadUserVarBYTE(int n, unsigned char *value, int id) { CHECK_RANGE(n, 1, USER_VARS); *value = rc.b[n]; return OK; }
+int ReadUserVarINT(int n, int *value, int id) { CHECK_RANGE(n, 1, USER_VARS); *value = rc.i[n]; return OK; }
+int ReadUserVarFLOAT(int n, float *value, int id) { CHECK_RANGE(n, 1, USER_VARS); *value = rc.r[n]; return OK; }
+int WriteUserVarBYTEMulti(int n, int count, const unsigned char *value, int id) { CHECK_RANGE(n, count, USER_VARS); memcpy(rc.b + n, value, count); return OK; }
+int WriteUserVarINTMulti(int n, int count, const int *value, int id) { CHECK_RANGE(n, count, USER_VARS); memcpy(rc.i + n, value, count * sizeof(int)); return OK; }
+int WriteUserVarFLOATMulti(int n, int count, const float *value, int id) { CHECK_RANGE(n, count, USER_VARS); memcpy(rc.r + n, value, count * sizeof(float)); return OK; }
+int ReadUserVarBYTEMulti(int n, int count, unsigned char *value, int id) { CHECK_RANGE(n, count, USER_VARS); memcpy(value, rc.b + n, count); return OK; }
+int ReadUserVarINTMulti(int n, int count, int *value, int id) { CHECK_RANGE(n, count, USER_VARS); memcpy(value, rc.i + n, count * sizeof(int)); return OK; }
+int ReadUserVarFLOATMulti(int n, int count, float *value, int id) { CHECK_RANGE(n, count, USER_VARS); memcpy(value, rc.r + n, count * sizeof(float)); return OK; }
 
 /* A position variable keeps its pose, the external axes the controller drives, its coordinate
  * system and the tool and user frames current when it was written. */
@@ -1221,14 +1208,14 @@ static void read_pos(int n, RPY *rpy, float *ext)
     memcpy(ext, rc.p[n].ext, sizeof rc.p[n].ext);
 }
 
-int WriteUserVarRPY(int n, RPY rpy, const float *ext, int coordinate, int id) { VARS(n, 1); write_pos(n, &rpy, ext, coordinate); return OK; }
-int WriteUserVarRPYS(int n, RPY rpy, const float *ext, int coordinate, int id) { VARS(n, 1); write_pos(n, &rpy, ext, coordinate); return OK; }
+int WriteUserVarRPY(int n, RPY rpy, const float *ext, int coordinate, int id) { CHECK_RANGE(n, 1, USER_VARS); write_pos(n, &rpy, ext, coordinate); return OK; }
+int WriteUserVarRPYS(int n, RPY rpy, const float *ext, int coordinate, int id) { CHECK_RANGE(n, 1, USER_VARS); write_pos(n, &rpy, ext, coordinate); return OK; }
 
 /* The Multi forms carry six external axes a variable. */
 static int write_pos_multi(int id, int n, int count, const RPY *rpy, const float *ext, const int *coordinate)
 {
     int k;
-    VARS(n, count);
+    CHECK_RANGE(n, count, USER_VARS);
     for (k = 0; k < count; k++)
         write_pos(n + k, &rpy[k], ext + 6 * k, coordinate[k]);
     return OK;
@@ -1239,7 +1226,7 @@ int WriteUserVarRPYSMulti(int n, int count, const RPY *rpy, const float *ext, co
 
 int ReadUserVarRPY(int n, RPY *rpy, float *ext, int *coordinate, int *tool, int *user, int id)
 {
-    VARS(n, 1);
+    CHECK_RANGE(n, 1, USER_VARS);
     read_pos(n, rpy, ext);
     *coordinate = rc.p[n].coordinate;
     *tool = rc.p[n].tool;
@@ -1250,7 +1237,7 @@ int ReadUserVarRPY(int n, RPY *rpy, float *ext, int *coordinate, int *tool, int 
 int ReadUserVarRPYMulti(int n, int count, RPY *rpy, float *ext, int *coordinate, int id)
 {
     int k;
-    VARS(n, count);
+    CHECK_RANGE(n, count, USER_VARS);
     for (k = 0; k < count; k++)
     {
         read_pos(n + k, &rpy[k], ext + 6 * k);
@@ -1259,13 +1246,13 @@ int ReadUserVarRPYMulti(int n, int count, RPY *rpy, float *ext, int *coordinate,
     return OK;
 }
 
-int WriteUserVarStr(int n, const char *value, int id) { VARS(n, 1); snprintf(rc.str[n], STR_SIZE, "%s", value); return OK; }
-int ReadUserVarStr(int n, char *value, int id) { VARS(n, 1); memcpy(value, rc.str[n], STR_SIZE); return OK; }
+int WriteUserVarStr(int n, const char *value, int id) { CHECK_RANGE(n, 1, USER_VARS); snprintf(rc.str[n], STR_SIZE, "%s", value); return OK; }
+int ReadUserVarStr(int n, char *value, int id) { CHECK_RANGE(n, 1, USER_VARS); memcpy(value, rc.str[n], STR_SIZE); return OK; }
 
 int WriteUserVarStrMulti(int n, int count, const char *value, int id)
 {
     int k;
-    VARS(n, count);
+    CHECK_RANGE(n, count, USER_VARS);
     for (k = 0; k < count; k++)
         snprintf(rc.str[n + k], STR_SIZE, "%s", value + k * STR_SIZE);
     return OK;
@@ -1273,7 +1260,7 @@ int WriteUserVarStrMulti(int n, int count, const char *value, int id)
 
 int ReadUserVarStrMulti(int n, int count, char *value, int id)
 {
-    VARS(n, count);
+    CHECK_RANGE(n, count, USER_VARS);
     memcpy(value, rc.str[n], count * STR_SIZE);
     return OK;
 }
@@ -1296,9 +1283,7 @@ static int sys_var(int n)
 int ReadSysVarINTMulti(int n, int count, int *value, int id)
 {
     int k;
-    CHECK(id);
-    if (check_range(n, count, SYS_VARS) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(n, count, SYS_VARS);
     for (k = 0; k < count; k++)
         value[k] = sys_var(n + k);
     return OK;
@@ -1565,8 +1550,6 @@ int ClearJobBuffer(int id) { return clear_buffer(id); }
 
 /* ---- arc welding: welder 0 and, for the 2 forms, welder 1 ---- */
 
-#define WELD_FILE(n) do { CHECK(id); if (check_range(n, 1, WELD_FILES) != OK) return ERR_PARAM; } while (0)
-
 /* Sets a welder's current and voltage, keeping them in welding condition file n. */
 static void set_weld(int welder, int n, float current, float voltage)
 {
@@ -1576,8 +1559,8 @@ static void set_weld(int welder, int n, float current, float voltage)
 
 static int arc_on(int id, int welder, short start_file, short weld_file, const float *ui)
 {
-    WELD_FILE(start_file);
-    WELD_FILE(weld_file);
+    CHECK_RANGE(start_file, 1, WELD_FILES);
+    CHECK_RANGE(weld_file, 1, WELD_FILES);
     if (ui != NULL)
         set_weld(welder, weld_file, ui[0], ui[1]);
     else
@@ -1588,7 +1571,7 @@ static int arc_on(int id, int welder, short start_file, short weld_file, const f
 
 static int arc_off(int id, int welder, short end_file)
 {
-    WELD_FILE(end_file);
+    CHECK_RANGE(end_file, 1, WELD_FILES);
     rc.welder[welder].arc_on = 0;
     return OK;
 }
@@ -1599,8 +1582,8 @@ int ARCON_UI2(short start_file, short weld_file, float i, float u, int id) { flo
 int ARCOFF(short end_file, int id) { return arc_off(id, 0, end_file); }
 int ARCOFF_UI(short end_file, float i, float u, float t, int id) { return arc_off(id, 0, end_file); }
 int ARCOFF_UI2(short end_file, float i, float u, float t, int id) { return arc_off(id, 1, end_file); }
-int PARA_S_UI(short n, float i, float u, int id) { WELD_FILE(n); set_weld(0, n, i, u); return OK; }
-int PARA_S_UI2(short n, float i, float u, int id) { WELD_FILE(n); set_weld(1, n, i, u); return OK; }
+int PARA_S_UI(short n, float i, float u, int id) { CHECK_RANGE(n, 1, WELD_FILES); set_weld(0, n, i, u); return OK; }
+int PARA_S_UI2(short n, float i, float u, int id) { CHECK_RANGE(n, 1, WELD_FILES); set_weld(1, n, i, u); return OK; }
 
 /* The welders give their set current and voltage while the arc burns, else 0; arc tracking
  * follows the current of welder 0. */
@@ -1648,14 +1631,14 @@ int WAVEON_ANGLE(float f, float amp, float left, float right, int id) { return w
 int WAVEON_L(float f, float amp, float left, float right, int id) { return weave_on(id, WEAVE_L, f, amp, left, right); }
 int WAVEON_CIRCLE(float f, float amp, float radius, int id) { return weave_on(id, WEAVE_CIRCLE, f, amp, radius, 0); }
 int WAVEON_8(float f, float amp, float radius, int id) { return weave_on(id, WEAVE_8, f, amp, radius, 0); }
-int WAVEON(short n, int id) { WELD_FILE(n); rc.weave_file = n; return weave_on(id, WEAVE_FILE, 0, 0, 0, 0); }
+int WAVEON(short n, int id) { CHECK_RANGE(n, 1, WELD_FILES); rc.weave_file = n; return weave_on(id, WEAVE_FILE, 0, 0, 0, 0); }
 int WAVEOFF(int id) { return weave_on(id, WEAVE_OFF, 0, 0, 0, 0); }
 int WREFP(short type, int id) { CHECK(id); rc.weave_ref = type; return OK; }
 int WAVEREF(short type, int id) { CHECK(id); rc.weave_ref = type; return OK; }
 
 static int track(int id, short n, int arc, int laser, float y, float z, short pos)
 {
-    WELD_FILE(n);
+    CHECK_RANGE(n, 1, WELD_FILES);
     if (laser == 2 && check_range(pos, 1, USER_VARS) != OK)
         return ERR_PARAM;
     rc.track_arc = arc;
@@ -1741,9 +1724,7 @@ int SendStackPointData2(short n, const unsigned char *data, int len, int id) { r
 
 int ReadCurStacCount(short n, int *count, int id)
 {
-    CHECK(id);
-    if (check_range(n, 1, STACK_FILES) != OK)
-        return ERR_PARAM;
+    CHECK_RANGE(n, 1, STACK_FILES);
     *count = rc.stack[n].flag.stackcount;
     return OK;
 }
