@@ -831,12 +831,12 @@ namespace RobotSdkWrapperMethods
 
         #region Monitor
         ///读取sdk编译时间
-        [DllImport(RobotSDKName, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-        public static extern string GetBuildTime();
+        [DllImport(RobotSDKName, EntryPoint = "GetBuildTime", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
+        private static extern IntPtr GetBuildTimePtr();
 
         ///读取SDK版本号
-        [DllImport(RobotSDKName, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-        public static extern string GetSdkVersion();
+        [DllImport(RobotSDKName, EntryPoint = "GetSdkVersion", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
+        private static extern IntPtr GetSdkVersionPtr();
 
         /// 作业运行模式设置
         [DllImport(RobotSDKName, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
@@ -1440,6 +1440,20 @@ namespace RobotSdkWrapperMethods
             int iRet = WriteUserVarStrMulti(varID, count, ptr, ConnectID);
             Marshal.FreeHGlobal(ptr);
             return iRet;
+        }
+
+        //读取sdk编译时间
+        public static string GetBuildTime()
+        {
+            // The native side returns its own static buffer, so the text is copied and the
+            // pointer is not freed.
+            return Marshal.PtrToStringAnsi(GetBuildTimePtr());
+        }
+
+        //读取SDK版本号
+        public static string GetSdkVersion()
+        {
+            return Marshal.PtrToStringAnsi(GetSdkVersionPtr());
         }
 
         //读取支持的SDK版本
