@@ -808,23 +808,23 @@ namespace RobotSdkWrapper_Demo
                         rpy16.ry = posData16[4];
                         rpy16.rz = posData16[5];
                         result = RobotSdkWrapper.Movl_CP_RPY(ref rpy16, ref etAxis_value16[0], vel15, r15, connectHandler);
-                        // This failure branch lists a message but does not break. The second
-                        // continuous call and the closing P2P are still sent, and their results
-                        // overwrite this one.
+                        // A failure lists a message and stops, so no further move is sent and
+                        // its code reaches the error dialog.
                         if (result != 0)
                         {
                             result_strings.Add("Movl_CP_RPY接口调用失败");
                             View.LoadResult(result_strings);
+                            break;
                         }
                         // Offset from the parsed value, not the previous px, so px ends 10 above
-                        // the input whatever happened to the first call. Example: input px 300
-                        // gives 310.
+                        // the input. Example: input px 300 gives 310.
                         rpy16.px = posData16[0] + 10;//使机器人发生运动
                         result = RobotSdkWrapper.Movl_CP_RPY(ref rpy16, ref etAxis_value16[0], vel15, r15, connectHandler);
                         if (result != 0)
                         {
                             result_strings.Add("Movl_CP_RPY接口调用失败");
                             View.LoadResult(result_strings);
+                            break;
                         }
                         //结束连续轨迹,在连续轨迹最后须发送一个非连续运动指令
                         result = RobotSdkWrapper.Movl_P2P_RPY(ref rpy16, ref etAxis_value16[0], vel15, r15, connectHandler);
@@ -850,12 +850,13 @@ namespace RobotSdkWrapper_Demo
                         rpy17.ry = posData17[4];
                         rpy17.rz = posData17[5];
                         result = RobotSdkWrapper.Movj_CP_RPY(ref rpy17, ref etAxis_value17[0], vel16, r16, connectHandler);
-                        // Same pattern as the linear RPY case: a failure here is listed but
-                        // execution continues with the shifted second send.
+                        // Same pattern as the linear RPY case: a failure here is listed and
+                        // stops the sequence.
                         if (result != 0)
                         {
                             result_strings.Add("Movj_CP_RPY接口调用失败");
                             View.LoadResult(result_strings);
+                            break;
                         }
                         rpy17.px = posData17[0] + 10;//使机器人发生运动
                         result = RobotSdkWrapper.Movj_CP_RPY(ref rpy17, ref etAxis_value17[0], vel16, r16, connectHandler);
@@ -863,6 +864,7 @@ namespace RobotSdkWrapper_Demo
                         {
                             result_strings.Add("Movj_CP_RPY接口调用失败");
                             View.LoadResult(result_strings);
+                            break;
                         }
                         //结束连续轨迹,在连续轨迹最后须发送一个非连续运动指令
                         result = RobotSdkWrapper.Movj_P2P_RPY(ref rpy17, ref etAxis_value17[0], vel16, r16, connectHandler);
@@ -1811,19 +1813,13 @@ namespace RobotSdkWrapper_Demo
                         int toolNum1_2 = System.Convert.ToInt32(e.param11.ToString());
                         float r4_3_2 = (float)System.Convert.ToDouble(e.param12.ToString());
                         int vel4_3_2 = System.Convert.ToInt32(e.param13.ToString());
-                        // This result is overwritten by the P2P call below, so only the P2P
-                        // outcome reaches the checks.
                         result = RobotSdkWrapper.Movc_CP(pos1_2, pos2_2, toolNum1_2, r4_3_2, vel4_3_2, connectHandler);
-                        // The position parts of both points are replaced with fixed coordinates
-                        // before the closing P2P, so that move does not use the operator's
-                        // positions. N, O, A and the external axes keep the parsed values.
-                        pos1_2.P[0] =(float)563.329;
-                        pos1_2.P[1] = (float)-260.834;
-                        pos1_2.P[2] = (float)814.796;
-                        pos2_2.P[0] = (float)507.398;
-                        pos2_2.P[1] = (float)-298.8;
-                        pos2_2.P[2] = (float)797.102;
-                        // Ends the continuous arc with a point-to-point arc command.
+                        if (result != 0) // 发送失败
+                        {
+                            break;
+                        }
+                        // Ends the continuous arc with a point-to-point arc command through the
+                        // same points.
                         result = RobotSdkWrapper.Movc_P2P(pos1_2, pos2_2, toolNum1_2, r4_3_2, vel4_3_2, connectHandler);
                         if (result != 0) // 发送失败
                         {
