@@ -2532,9 +2532,8 @@ namespace RobotSdkWrapper_Demo
                         string[] posString1 = e.param1.ToString().Split(' ');
                         string[] toolingString2 = e.param2.ToString().Split(' ');
                         string[] userString2 = e.param3.ToString().Split(' ');
-                        // The joint list is split from param3, the same text used for the user
-                        // frame above.
-                        string[] jointString1 = e.param3.ToString().Split(' ');
+                        // The reference joint list is split from param4.
+                        string[] jointString1 = e.param4.ToString().Split(' ');
 
                         RobotSdkWrapperMethods.RPY outpos2 = new RobotSdkWrapperMethods.RPY();
                         RobotSdkWrapperMethods.RPY toolPos2 = new RobotSdkWrapperMethods.RPY();
