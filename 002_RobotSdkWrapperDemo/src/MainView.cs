@@ -124,6 +124,13 @@ namespace RobotSdkWrapper_Demo
             tb_Param4.Text = "";
             tb_Param5.Text = "";
             tb_Param6.Text = "";
+            tb_Param7.Text = "";
+            tb_Param8.Text = "";
+            tb_Param9.Text = "";
+            tb_Param10.Text = "";
+            tb_Param11.Text = "";
+            tb_Param12.Text = "";
+            tb_Param13.Text = "";
         }
 
         /// <summary>
@@ -990,9 +997,9 @@ namespace RobotSdkWrapper_Demo
                 //关闭文件流
                 saveJob.Close();
 
-                // The data file gets the same path as the job file, with .dat in place of .job.
-                // OpenJobFile relies on this naming to find it again.
-                string newJobFileName = jobFileName.Replace(".job", ".dat");
+                // The data file gets the same path as the job file, with .dat in place of its
+                // extension. OpenJobFile relies on this naming to find it again.
+                string newJobFileName = Path.ChangeExtension(jobFileName, ".dat");
                 //创建指定文件名文件流
                 FileStream saveDataFile = new FileStream(newJobFileName, FileMode.Create, FileAccess.Write);
                 //将数据写入文件
@@ -1022,8 +1029,8 @@ namespace RobotSdkWrapper_Demo
             //申请内存
             FileStream stationSourceFile = null;
 
-            // This is a fixed buffer of 409600 bytes, 400 KiB. Only the first streamLength bytes
-            // hold file data; the rest stays zero.
+            // This buffer holds 409600 bytes, 400 KiB, or a longer file's length. Only the first
+            // streamLength bytes hold file data; the rest stays zero.
             byte[] stationStream = new byte[409600];
 
             int file_len = 0;//size of file,unit bytes
@@ -1034,6 +1041,8 @@ namespace RobotSdkWrapper_Demo
 
                 //创建指定文件名文件流
                 stationSourceFile = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+                // A file longer than the buffer gets a buffer of its own length.
+                Array.Resize(ref stationStream, Math.Max(stationStream.Length, (int)stationSourceFile.Length));
                 //读取文件数据
                 stationSourceFile.Read(stationStream, 0, (int)stationSourceFile.Length);
                 // The returned length is the file's length, not the buffer's. Callers must use
@@ -1094,6 +1103,7 @@ namespace RobotSdkWrapper_Demo
 
                 //创建指定文件名文件流
                 stationSourceFile = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+                Array.Resize(ref jobStation, Math.Max(jobStation.Length, (int)stationSourceFile.Length));
                 //读取文件数据
                 stationSourceFile.Read(jobStation, 0, (int)stationSourceFile.Length);
                 file_Joblen = (int)stationSourceFile.Length;                               //取得文件长度
@@ -1104,9 +1114,10 @@ namespace RobotSdkWrapper_Demo
 
                 // The data file is found by turning the .job name into a .dat name beside it. The
                 // pair must share a base name, as SaveJobFile writes them.
-                string newfilePath = filePath.Replace(".job", ".dat");
+                string newfilePath = Path.ChangeExtension(filePath, ".dat");
                 //创建指定文件名文件流
                 DataFileStream = new FileStream(newfilePath, FileMode.Open, FileAccess.Read);
+                Array.Resize(ref dataStation, Math.Max(dataStation.Length, (int)DataFileStream.Length));
                 //读取文件数据
                 DataFileStream.Read(dataStation, 0, (int)DataFileStream.Length);
                 file_dataLen = (int)DataFileStream.Length;                               //取得文件长度
@@ -1150,8 +1161,8 @@ namespace RobotSdkWrapper_Demo
             //申请内存
             FileStream stationSourceFile = null;
 
-            // Backup files get a larger fixed buffer, 1024000 bytes, than the 409600 bytes used
-            // for job files.
+            // Backup files get a larger buffer, 1024000 bytes, than the 409600 bytes used for job
+            // files.
             byte[] stationStream = new byte[1024000];
 
             int file_len = 0;//size of file,unit bytes
@@ -1162,6 +1173,7 @@ namespace RobotSdkWrapper_Demo
 
                 //创建指定文件名文件流
                 stationSourceFile = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+                Array.Resize(ref stationStream, Math.Max(stationStream.Length, (int)stationSourceFile.Length));
                 //读取文件数据
                 stationSourceFile.Read(stationStream, 0, (int)stationSourceFile.Length);
                 file_len = (int)stationSourceFile.Length;                               //取得文件长度
@@ -1192,8 +1204,8 @@ namespace RobotSdkWrapper_Demo
 
             //申请内存
             FileStream stationSourceFile = null;
-            // Files of any type share a fixed buffer of 40960 bytes, 40 KiB. This is the smallest
-            // of the read buffers here.
+            // Files of any type share a buffer of 40960 bytes, 40 KiB. This is the smallest of the
+            // read buffers here.
             byte[] stationStream = new byte[40960];
             int file_len = 0;//size of file,unit bytes
 
@@ -1205,6 +1217,7 @@ namespace RobotSdkWrapper_Demo
 
                 //创建指定文件名文件流
                 stationSourceFile = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+                Array.Resize(ref stationStream, Math.Max(stationStream.Length, (int)stationSourceFile.Length));
                 //读取文件数据
                 stationSourceFile.Read(stationStream, 0, (int)stationSourceFile.Length);
                 file_len = (int)stationSourceFile.Length;                               //取得文件长度
