@@ -42,15 +42,15 @@ namespace RobotSdkWrapper_Demo
                     case "ReadJoint":
                         // The typed count sets how many joint values are listed. The returned
                         // array must hold at least that many, or the loop throws into the catch.
-                        int filedNum1 = int.Parse(e.param1.ToString());
+                        int jointNum = int.Parse(e.param1.ToString());
                         float[] joint;
-                        result = RobotSdkWrapper.ReadJoint(out joint, filedNum1, connectHandler);
+                        result = RobotSdkWrapper.ReadJoint(out joint, jointNum, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
                         }
                         // Lists values by index without labels, in joint order.
-                        for (int i = 0; i < filedNum1; i++)
+                        for (int i = 0; i < jointNum; i++)
                         {
                             result_strings.Add(joint[i].ToString());
                         }
@@ -138,19 +138,19 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "ReceiveJob":
                         string jobFileName = e.param1;
-                        byte[] fileBytes;
-                        int filedSize, filedType;
-                        byte[] fileName;
-                        // ReceiveJob fills the file content, its size, the name bytes and a type
-                        // for the job named by param1.
-                        result = RobotSdkWrapper.ReceiveJob(jobFileName, out fileBytes, out filedSize, out fileName, out filedType, connectHandler);
+                        byte[] jobStream;
+                        int jobLen, dataLen;
+                        byte[] dataStream;
+                        // ReceiveJob fills the job file's bytes and length and the data file's bytes
+                        // and length for the job named by param1.
+                        result = RobotSdkWrapper.ReceiveJob(jobFileName, out jobStream, out jobLen, out dataStream, out dataLen, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
                         }
-                        // The received buffer, size, name bytes and type are handed to the view to
-                        // save before success is listed.
-                        View.SaveJobFile(fileBytes, filedSize, fileName, filedType);
+                        // The two received buffers and their lengths are handed to the view to save
+                        // before success is listed.
+                        View.SaveJobFile(jobStream, jobLen, dataStream, dataLen);
 
                         result_strings.Add("作业接收成功");
                         View.LoadResult(result_strings);
@@ -197,17 +197,17 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "SendJobNet":
                         byte[] jobBytes;
-                        int jobBytesSize, jobType;
-                        byte[] jobName;
-                        // The view supplies the bytes, the size, the name bytes and a type, which
-                        // are passed unchanged to the upload.
-                        View.OpenJobFile(out jobBytes, out jobBytesSize, out jobName, out jobType);
+                        int jobBytesSize, dataBytesSize;
+                        byte[] dataBytes;
+                        // The view supplies the job file's bytes and length and the data file's
+                        // bytes and length, which are passed unchanged to the upload.
+                        View.OpenJobFile(out jobBytes, out jobBytesSize, out dataBytes, out dataBytesSize);
 
                         // OpenJobFile leaves jobBytes null when no file was chosen. The case then
                         // ends silently with result 0.
                         if (jobBytes != null)
                         {
-                            result = RobotSdkWrapper.SendJobNet(jobBytes, jobBytesSize, jobName, jobType, connectHandler);
+                            result = RobotSdkWrapper.SendJobNet(jobBytes, jobBytesSize, dataBytes, dataBytesSize, connectHandler);
                             if (result != 0) // 发送失败
                             {
                                 break;
@@ -273,9 +273,9 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "DGO_Out":
-                        int dgoNum = int.Parse(e.param1.ToString());
-                        int dgoValue = int.Parse(e.param2.ToString());
-                        result = RobotSdkWrapper.DGO_Out(dgoNum, dgoValue, connectHandler);                       
+                        int dgoValue = int.Parse(e.param1.ToString());
+                        int dgoNum = int.Parse(e.param2.ToString());
+                        result = RobotSdkWrapper.DGO_Out(dgoValue, dgoNum, connectHandler);                       
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -284,9 +284,9 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "DGO_Out8":
-                        int dgoNum8 = int.Parse(e.param1.ToString());
-                        int dgoValue8 = int.Parse(e.param2.ToString());
-                        result = RobotSdkWrapper.DGO_Out8(dgoNum8, dgoValue8, connectHandler);
+                        int dgoValue8 = int.Parse(e.param1.ToString());
+                        int dgoNum8 = int.Parse(e.param2.ToString());
+                        result = RobotSdkWrapper.DGO_Out8(dgoValue8, dgoNum8, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -296,8 +296,8 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "WriteUO":
                         int uonum1 = int.Parse(e.param1.ToString());
-                        byte vlue11 = byte.Parse(e.param2.ToString());
-                        result = RobotSdkWrapper.WriteUO(uonum1, vlue11, connectHandler);
+                        byte uoValue = byte.Parse(e.param2.ToString());
+                        result = RobotSdkWrapper.WriteUO(uonum1, uoValue, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -307,8 +307,8 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "SimWriteUI":
                         int uinum1 = int.Parse(e.param1.ToString());
-                        byte uivlue11 = byte.Parse(e.param2.ToString());
-                        result = RobotSdkWrapper.SimWriteUI(uinum1, uivlue11, connectHandler);
+                        byte uiValue = byte.Parse(e.param2.ToString());
+                        result = RobotSdkWrapper.SimWriteUI(uinum1, uiValue, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -317,10 +317,10 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WriteGUO":
-                        int num12 = int.Parse(e.param1.ToString());
-                        int startNum = int.Parse(e.param2.ToString());
-                        int signalnum = int.Parse(e.param3.ToString());
-                        result = RobotSdkWrapper.WriteGUO(num12, startNum, signalnum, connectHandler);
+                        int guoValue = int.Parse(e.param1.ToString());
+                        int guoNum = int.Parse(e.param2.ToString());
+                        int guoGroupFlag = int.Parse(e.param3.ToString());
+                        result = RobotSdkWrapper.WriteGUO(guoValue, guoNum, guoGroupFlag, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -329,10 +329,10 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "SimWriteGUI":
-                        int num13 = int.Parse(e.param1.ToString());
-                        int startNum13 = int.Parse(e.param2.ToString());
-                        int signalnum13 = int.Parse(e.param3.ToString());
-                        result = RobotSdkWrapper.SimWriteGUI(num13, startNum13, signalnum13, connectHandler);
+                        int guiValue = int.Parse(e.param1.ToString());
+                        int guiNum = int.Parse(e.param2.ToString());
+                        int guiGroupFlag = int.Parse(e.param3.ToString());
+                        result = RobotSdkWrapper.SimWriteGUI(guiValue, guiNum, guiGroupFlag, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -544,11 +544,11 @@ namespace RobotSdkWrapper_Demo
                         float[] a2 = new float[3];
                         float[] p2 = new float[3];
                         float[] etAxis2 = new float[6];
-                        int filedNum3 = System.Convert.ToInt32(e.param1.ToString());
-                        int readFlag = System.Convert.ToInt32(e.param2.ToString());
-                        int toolUseNum = System.Convert.ToInt32(e.param3.ToString());
-                        int userNum;
-                        result = RobotSdkWrapper.ReadPOSE2(out n2, out o2, out a2, out p2, out etAxis2, out userNum, filedNum3, readFlag, toolUseNum, connectHandler);
+                        int coordinate3 = System.Convert.ToInt32(e.param1.ToString());
+                        int toolNum3 = System.Convert.ToInt32(e.param2.ToString());
+                        int userNum3 = System.Convert.ToInt32(e.param3.ToString());
+                        int mWord;
+                        result = RobotSdkWrapper.ReadPOSE2(out n2, out o2, out a2, out p2, out etAxis2, out mWord, coordinate3, toolNum3, userNum3, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -567,7 +567,7 @@ namespace RobotSdkWrapper_Demo
                         float[] a = new float[3];
                         float[] p = new float[3];
                         float[] etAxis = new float[6];
-                        result = RobotSdkWrapper.ReadPOSE(out n, out o, out a, out p, out etAxis, out userNum, connectHandler);
+                        result = RobotSdkWrapper.ReadPOSE(out n, out o, out a, out p, out etAxis, out mWord, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -621,9 +621,9 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "ReadGUO":
                         int readGuoNum = int.Parse(e.param1.ToString());
-                        int readGuoSigNum = int.Parse(e.param2.ToString());
+                        int readGuoGroupFlag = int.Parse(e.param2.ToString());
                         int iostatus;
-                        result = RobotSdkWrapper.ReadGUO(out iostatus, readGuoNum, readGuoSigNum, connectHandler);
+                        result = RobotSdkWrapper.ReadGUO(out iostatus, readGuoNum, readGuoGroupFlag, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -644,9 +644,9 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "ReadGUI":
                         int readGUINum = int.Parse(e.param1.ToString());
-                        int readGUISignum = int.Parse(e.param2.ToString());
+                        int readGUIGroupFlag = int.Parse(e.param2.ToString());
                         int iostatus2;
-                        result = RobotSdkWrapper.ReadGUI(out iostatus2, readGUINum, readGUISignum, connectHandler);
+                        result = RobotSdkWrapper.ReadGUI(out iostatus2, readGUINum, readGUIGroupFlag, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -667,11 +667,11 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "WriteUserVarRPY":
                         string[] array10 = e.param2.ToString().Split(' ');
-                        string[] array_tool = e.param3.ToString().Split(' ');
+                        string[] array_exAxis = e.param3.ToString().Split(' ');
                         float[] posData = new float[6] { float.Parse(array10[0]), float.Parse(array10[1]), float.Parse(array10[2]), float.Parse(array10[3]), float.Parse(array10[4]), float.Parse(array10[5]) };
                         // Only three values are taken from param3 for this write.
-                        float[] etAxis_value = new float[3] { float.Parse(array_tool[0]), float.Parse(array_tool[1]), float.Parse(array_tool[2]) };
-                        int flag = int.Parse(e.param4.ToString());
+                        float[] etAxis_value = new float[3] { float.Parse(array_exAxis[0]), float.Parse(array_exAxis[1]), float.Parse(array_exAxis[2]) };
+                        int coordinate10 = int.Parse(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY rpyData10 = new RobotSdkWrapperMethods.RPY();
                         rpyData10.px = posData[0];
                         rpyData10.py = posData[1];
@@ -682,7 +682,7 @@ namespace RobotSdkWrapper_Demo
                         // mWord comes from param5 here, while the S variant below always sends 0.
                         rpyData10.mWord = int.Parse(e.param5.ToString());
                         int rpyVarNum = int.Parse(e.param1.ToString());
-                        result = RobotSdkWrapper.WriteUserVarRPY(rpyVarNum, rpyData10, etAxis_value, flag, connectHandler);
+                        result = RobotSdkWrapper.WriteUserVarRPY(rpyVarNum, rpyData10, etAxis_value, coordinate10, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -692,10 +692,10 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "WriteUserVarRPYS":
                         string[] array12 = e.param2.ToString().Split(' ');
-                        string[] array_tool12 = e.param3.ToString().Split(' ');
+                        string[] array_exAxis12 = e.param3.ToString().Split(' ');
                         float[] posData12 = new float[6] { float.Parse(array12[0]), float.Parse(array12[1]), float.Parse(array12[2]), float.Parse(array12[3]), float.Parse(array12[4]), float.Parse(array12[5]) };
-                        float[] etAxis_value12 = new float[3] { float.Parse(array_tool12[0]), float.Parse(array_tool12[1]), float.Parse(array_tool12[2]) };
-                        int flag12 = int.Parse(e.param4.ToString());
+                        float[] etAxis_value12 = new float[3] { float.Parse(array_exAxis12[0]), float.Parse(array_exAxis12[1]), float.Parse(array_exAxis12[2]) };
+                        int coordinate12 = int.Parse(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY rpyData12 = new RobotSdkWrapperMethods.RPY();
                         rpyData12.px = posData12[0];
                         rpyData12.py = posData12[1];
@@ -706,7 +706,7 @@ namespace RobotSdkWrapper_Demo
                         // Fixed to 0 for this variant; no operator field feeds it.
                         rpyData12.mWord = 0;
                         int varNum12 = int.Parse(e.param1.ToString());
-                        result = RobotSdkWrapper.WriteUserVarRPYS(varNum12, rpyData12, etAxis_value12, flag12, connectHandler);
+                        result = RobotSdkWrapper.WriteUserVarRPYS(varNum12, rpyData12, etAxis_value12, coordinate12, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -732,10 +732,10 @@ namespace RobotSdkWrapper_Demo
                      case "ReadPOSE_RPY2":
                         RobotSdkWrapperMethods.RPY curPos1 = new RobotSdkWrapperMethods.RPY();
                         float[] etAxisValue2 = new float[6];
-                        int filedNum2 = System.Convert.ToInt32(e.param1.ToString());
-                        int readFlag2 = System.Convert.ToInt32(e.param2.ToString());
-                        int toolUseNum2 = System.Convert.ToInt32(e.param3.ToString());
-                        result = RobotSdkWrapper.ReadPOSE_RPY2(out curPos1, out etAxisValue2, filedNum2, readFlag2, toolUseNum2, connectHandler);
+                        int coordinate4 = System.Convert.ToInt32(e.param1.ToString());
+                        int toolNum4 = System.Convert.ToInt32(e.param2.ToString());
+                        int userNum4 = System.Convert.ToInt32(e.param3.ToString());
+                        result = RobotSdkWrapper.ReadPOSE_RPY2(out curPos1, out etAxisValue2, coordinate4, toolNum4, userNum4, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1261,11 +1261,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ReadUserVarStr":
-                        int userNum3 = int.Parse(e.param1.ToString());
+                        int varNum3 = int.Parse(e.param1.ToString());
                         // The initial text is only a starting value for the ref argument. On
                         // success it is expected to hold the value read from the controller.
                         string userValue = "123";
-                        result = RobotSdkWrapper.ReadUserVarStr(userNum3, ref userValue, connectHandler);
+                        result = RobotSdkWrapper.ReadUserVarStr(varNum3, ref userValue, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1275,9 +1275,9 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WriteUserVarStr":
-                        int userNum4 = int.Parse(e.param1.ToString());
+                        int varNum4 = int.Parse(e.param1.ToString());
                         string userVale = e.param2.ToString();
-                        result = RobotSdkWrapper.WriteUserVarStr(userNum4, userVale, connectHandler);
+                        result = RobotSdkWrapper.WriteUserVarStr(varNum4, userVale, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1286,12 +1286,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ReadUserVarStrMulti":
-                        int userNum5 = int.Parse(e.param1.ToString());
+                        int varNum5 = int.Parse(e.param1.ToString());
                         int strNum = int.Parse(e.param2.ToString());
                         // The output array is sized before the call and passed by reference. A
                         // negative count throws OverflowException here, before anything is sent.
                         string[] cStrValue = new string[strNum];
-                        result = RobotSdkWrapper.ReadUserVarStrMulti(userNum5, strNum, ref cStrValue, connectHandler);
+                        result = RobotSdkWrapper.ReadUserVarStrMulti(varNum5, strNum, ref cStrValue, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1306,13 +1306,13 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WriteUserVarStrMulti":
-                        int userNum6 = int.Parse(e.param1.ToString());
+                        int varNum6 = int.Parse(e.param1.ToString());
                         int strNum1 = int.Parse(e.param2.ToString());
                         // Values are space-separated, so a single value cannot contain a space.
                         // The declared count is passed separately and is not compared with the
                         // split length.
                         string[] rStrValue = e.param3.ToString().Split(' ');
-                        result = RobotSdkWrapper.WriteUserVarStrMulti(userNum6, strNum1, rStrValue, connectHandler);
+                        result = RobotSdkWrapper.WriteUserVarStrMulti(varNum6, strNum1, rStrValue, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1323,7 +1323,7 @@ namespace RobotSdkWrapper_Demo
                     case "SendStackProData":
                         // Sends fixed sample palletizing data for pallet row 1; the event
                         // parameters are not read.
-                        short palletRow = 1;
+                        short stackFileNum = 1;
                         RobotSdkWrapperMethods.PALL_FILE_PRO all_file_pro = new RobotSdkWrapperMethods.PALL_FILE_PRO();
                         all_file_pro.product_length = 10.0f;   // 产品长
                         all_file_pro.product_wide = 5.0f;    // 产品宽
@@ -1344,7 +1344,7 @@ namespace RobotSdkWrapper_Demo
                         all_file_pro.horicolnum = 7;  // 水平列数
                         all_file_pro.startform = 8;   // 起始点形式
                         all_file_pro.imageflag = 9;   // 空间尺寸图标志
-                        result = RobotSdkWrapper.SendStackProData(palletRow, all_file_pro, connectHandler);
+                        result = RobotSdkWrapper.SendStackProData(stackFileNum, all_file_pro, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1354,14 +1354,14 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "SendStackCount":
                         // Fixed sample counter values for row 1. None come from the operator.
-                        short flagRow = 1;
+                        short stackFileNum2 = 1;
                         RobotSdkWrapperMethods.PALL_FILE_COUNTER all_file_count = new RobotSdkWrapperMethods.PALL_FILE_COUNTER();
                         all_file_count.flagcountnum = 1;    // 间隔层取的层数
                         all_file_count.flagrownum = 10;    // 交替垛分割行数
                         all_file_count.flagcolnum = 5;    // 交替垛分割列数
                         all_file_count.flaglayernum = 6;    // 交替垛分割层数
                         all_file_count.flagstepnum = 5;    // 台阶层类型
-                        result = RobotSdkWrapper.SendStackCount(flagRow, all_file_count, connectHandler);
+                        result = RobotSdkWrapper.SendStackCount(stackFileNum2, all_file_count, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1437,16 +1437,16 @@ namespace RobotSdkWrapper_Demo
 
                         // Only four three-value arrays are parsed here, unlike the five used by
                         // the NOAP motion calls.
-                        int length = System.Convert.ToInt32(e.param5.ToString());
+                        int jointNum1 = System.Convert.ToInt32(e.param5.ToString());
                         float[] outJoint;
-                        result = RobotSdkWrapper.ReadJointBaseNOAP(data1_1, data1_2, data1_3, data1_4, length, out outJoint, connectHandler);
+                        result = RobotSdkWrapper.ReadJointBaseNOAP(data1_1, data1_2, data1_3, data1_4, jointNum1, out outJoint, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
                         }
-                        // The typed length both goes to the SDK and bounds this loop. The returned
+                        // The typed joint count both goes to the SDK and bounds this loop. The returned
                         // array must be at least that long.
-                        for (int i = 0; i < length; i++)
+                        for (int i = 0; i < jointNum1; i++)
                         {
                             result_strings.Add(outJoint[i].ToString());
                         }
@@ -1454,11 +1454,11 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "SetAxisInsertData":
                         RobotSdkWrapperMethods.AXIS_INTERF_DATA axis_input = new RobotSdkWrapperMethods.AXIS_INTERF_DATA();
-                        int num10 = System.Convert.ToInt32(e.param1.ToString());
+                        int axisFileNum = System.Convert.ToInt32(e.param1.ToString());
                         // Only the enable flag is set. Every other field of the struct keeps its
                         // default value.
                         axis_input.enable = System.Convert.ToByte(e.param2.ToString());
-                        result = RobotSdkWrapper.SetAxisInsertData(num10, axis_input, connectHandler);
+                        result = RobotSdkWrapper.SetAxisInsertData(axisFileNum, axis_input, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1468,10 +1468,10 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "SetCubeInsertData":
                         RobotSdkWrapperMethods.CUBE_INTERF_DATA cube_data = new RobotSdkWrapperMethods.CUBE_INTERF_DATA();
-                        int num11 = System.Convert.ToInt32(e.param1.ToString());
+                        int cubeFileNum = System.Convert.ToInt32(e.param1.ToString());
                         // Only enable is set; the rest of the cube data keeps its default values.
                         cube_data.enable = System.Convert.ToByte(e.param2.ToString());
-                        result = RobotSdkWrapper.SetCubeInsertData(num11, cube_data, connectHandler);
+                        result = RobotSdkWrapper.SetCubeInsertData(cubeFileNum, cube_data, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1481,8 +1481,8 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "Send_ShiftOnP":
                         int shiftNum = System.Convert.ToInt32(e.param1.ToString());
-                        int shiftSpeed = System.Convert.ToInt32(e.param2.ToString());
-                        result = RobotSdkWrapper.Send_ShiftOnP(shiftNum, shiftSpeed, connectHandler);
+                        int shiftCoordNum = System.Convert.ToInt32(e.param2.ToString());
+                        result = RobotSdkWrapper.Send_ShiftOnP(shiftNum, shiftCoordNum, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1500,22 +1500,22 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ReadCurStacCount":
-                        short palletRow1 = System.Convert.ToInt16(e.param1.ToString());
-                        int cout1 = 0;
-                        result = RobotSdkWrapper.ReadCurStacCount(palletRow1, ref cout1, connectHandler);
+                        short stackFileNum1 = System.Convert.ToInt16(e.param1.ToString());
+                        int stackCount = 0;
+                        result = RobotSdkWrapper.ReadCurStacCount(stackFileNum1, ref stackCount, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
                         }
-                        // cout1 is passed by reference and starts at 0, so 0 is shown if the call
+                        // stackCount is passed by reference and starts at 0, so 0 is shown if the call
                         // succeeds without changing it.
-                        result_strings.Add("当前码垛计数为：" + cout1.ToString());
+                        result_strings.Add("当前码垛计数为：" + stackCount.ToString());
                         result_strings.Add("ReadCurStacCount接口调用成功");
                         View.LoadResult(result_strings);
                         break;
                     case "SendStackFileNum":
-                        short num14 = System.Convert.ToInt16(e.param1.ToString());
-                        result = RobotSdkWrapper.SendStackFileNum(num14, connectHandler);
+                        short stackFileNum3 = System.Convert.ToInt16(e.param1.ToString());
+                        result = RobotSdkWrapper.SendStackFileNum(stackFileNum3, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2126,14 +2126,14 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ReadAxis":
-                        int jogType1;
-                        result = RobotSdkWrapper.ReadAxis(out jogType1, connectHandler);
+                        int axis;
+                        result = RobotSdkWrapper.ReadAxis(out axis, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
                         }
                         result_strings.Add("发送成功");
-                        result_strings.Add("轴组:" + jogType1);
+                        result_strings.Add("轴组:" + axis);
                         View.LoadResult(result_strings);
                         break;
                     case "SetAxis":
@@ -2315,31 +2315,31 @@ namespace RobotSdkWrapper_Demo
                     case "WriteUserVarRPYSMulti":
                         // Writes a fixed sample of two points starting at index 1; nothing is read
                         // from the event. The 12 external-axis values are six per point, all zero.
-                        int rpyStart = 1;
-                        int rpyNum = 2;
-                        RobotSdkWrapperMethods.RPY[] rpyMultiPos = new RobotSdkWrapperMethods.RPY[rpyNum];
-                        float[] rpyExAxis = Enumerable.Repeat<float>(0.0f, 12).ToArray();
-                        // One coordinate entry per point, so its length must match rpyNum.
-                        int[] rpyCoordinate = new int[2] {1,2};
-                        int tool = 0;
+                        int rpySStart = 1;
+                        int rpySNum = 2;
+                        RobotSdkWrapperMethods.RPY[] rpyMultiSPos = new RobotSdkWrapperMethods.RPY[rpySNum];
+                        float[] rpySExAxis = Enumerable.Repeat<float>(0.0f, 12).ToArray();
+                        // One coordinate entry per point, so its length must match rpySNum.
+                        int[] rpySCoordinate = new int[2] {1,2};
+                        int mWordS = 0;
 
-                        rpyMultiPos[0].px = 110;
-                        rpyMultiPos[0].py = 11;
-                        rpyMultiPos[0].pz = 21;
-                        rpyMultiPos[0].rx = 31;
-                        rpyMultiPos[0].ry = 41;
-                        rpyMultiPos[0].rz = 51;
-                        // mWord carries the tool variable here, 0 for both points.
-                        rpyMultiPos[0].mWord = tool;
+                        rpyMultiSPos[0].px = 110;
+                        rpyMultiSPos[0].py = 11;
+                        rpyMultiSPos[0].pz = 21;
+                        rpyMultiSPos[0].rx = 31;
+                        rpyMultiSPos[0].ry = 41;
+                        rpyMultiSPos[0].rz = 51;
+                        // mWord is 0 for both points.
+                        rpyMultiSPos[0].mWord = mWordS;
 
-                        rpyMultiPos[1].px = 120;
-                        rpyMultiPos[1].py = 14;
-                        rpyMultiPos[1].pz = 24;
-                        rpyMultiPos[1].rx = 34;
-                        rpyMultiPos[1].ry = 44;
-                        rpyMultiPos[1].rz = 54;
-                        rpyMultiPos[1].mWord = tool;
-                        result = RobotSdkWrapper.WriteUserVarRPYSMulti(rpyStart, rpyNum, rpyMultiPos, rpyExAxis, rpyCoordinate, connectHandler);
+                        rpyMultiSPos[1].px = 120;
+                        rpyMultiSPos[1].py = 14;
+                        rpyMultiSPos[1].pz = 24;
+                        rpyMultiSPos[1].rx = 34;
+                        rpyMultiSPos[1].ry = 44;
+                        rpyMultiSPos[1].rz = 54;
+                        rpyMultiSPos[1].mWord = mWordS;
+                        result = RobotSdkWrapper.WriteUserVarRPYSMulti(rpySStart, rpySNum, rpyMultiSPos, rpySExAxis, rpySCoordinate, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2350,30 +2350,30 @@ namespace RobotSdkWrapper_Demo
                     case "WriteUserVarRPYMulti":
                         // Same fixed two-point sample as the S variant, with different positions
                         // and mWord set to 1.
-                        int rpySStart = 1;
-                        int rpySNum = 2;
-                        RobotSdkWrapperMethods.RPY[] rpyMultiSPos = new RobotSdkWrapperMethods.RPY[rpySNum];
+                        int rpyStart = 1;
+                        int rpyNum = 2;
+                        RobotSdkWrapperMethods.RPY[] rpyMultiPos = new RobotSdkWrapperMethods.RPY[rpyNum];
                         // Twelve zeros give six external-axis values for each of the two points.
-                        float[] rpySExAxis = Enumerable.Repeat<float>(0.0f, 12).ToArray();
-                        int[] rpySCoordinate = new int[2] { 1, 2 };
-                        int tools = 1;
+                        float[] rpyExAxis = Enumerable.Repeat<float>(0.0f, 12).ToArray();
+                        int[] rpyCoordinate = new int[2] { 1, 2 };
+                        int mWord1 = 1;
 
-                        rpyMultiSPos[0].px = 100;
-                        rpyMultiSPos[0].py = 10;
-                        rpyMultiSPos[0].pz = 20;
-                        rpyMultiSPos[0].rx = 30;
-                        rpyMultiSPos[0].ry = 40;
-                        rpyMultiSPos[0].rz = 50;
-                        rpyMultiSPos[0].mWord = tools;
+                        rpyMultiPos[0].px = 100;
+                        rpyMultiPos[0].py = 10;
+                        rpyMultiPos[0].pz = 20;
+                        rpyMultiPos[0].rx = 30;
+                        rpyMultiPos[0].ry = 40;
+                        rpyMultiPos[0].rz = 50;
+                        rpyMultiPos[0].mWord = mWord1;
 
-                        rpyMultiSPos[1].px = 120;
-                        rpyMultiSPos[1].py = 15;
-                        rpyMultiSPos[1].pz = 25;
-                        rpyMultiSPos[1].rx = 35;
-                        rpyMultiSPos[1].ry = 45;
-                        rpyMultiSPos[1].rz = 55;
-                        rpyMultiSPos[1].mWord = tools;
-                        result = RobotSdkWrapper.WriteUserVarRPYMulti(rpySStart, rpySNum, rpyMultiSPos, rpySExAxis, rpySCoordinate, connectHandler);
+                        rpyMultiPos[1].px = 120;
+                        rpyMultiPos[1].py = 15;
+                        rpyMultiPos[1].pz = 25;
+                        rpyMultiPos[1].rx = 35;
+                        rpyMultiPos[1].ry = 45;
+                        rpyMultiPos[1].rz = 55;
+                        rpyMultiPos[1].mWord = mWord1;
+                        result = RobotSdkWrapper.WriteUserVarRPYMulti(rpyStart, rpyNum, rpyMultiPos, rpyExAxis, rpyCoordinate, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2382,10 +2382,10 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "SendStepMotion":
-                        int jogType3 = int.Parse(e.param1.ToString());
+                        int stepType = int.Parse(e.param1.ToString());
                         // The step amount is a float, unlike the integer jog motion above.
-                        float jogMotion1 = float.Parse(e.param2.ToString());
-                        result = RobotSdkWrapper.SendStepMotion(jogType3, jogMotion1, connectHandler);
+                        float stepDistance = float.Parse(e.param2.ToString());
+                        result = RobotSdkWrapper.SendStepMotion(stepType, stepDistance, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2476,27 +2476,27 @@ namespace RobotSdkWrapper_Demo
                     case "Pos2Joint":
                         string[] posString = e.param1.ToString().Split(' ');
                         string[] toolingString1 = e.param3.ToString().Split(' ');
-                        string[] recentDataString = e.param2.ToString().Split(' ');
+                        string[] refJointString = e.param2.ToString().Split(' ');
                         string[] userString1 = e.param4.ToString().Split(' ');
 
-                        float[] posFloat = new float[12];
+                        float[] refJoint = new float[12];
 
                         // The reference joints come from param2 and fill at most 12 slots. A
                         // longer list throws.
-                        for (int i = 0; i < recentDataString.Count(); i++)
+                        for (int i = 0; i < refJointString.Count(); i++)
                         {
-                            posFloat[i] = float.Parse(recentDataString[i]);
+                            refJoint[i] = float.Parse(refJointString[i]);
                         }
 
-                        RobotSdkWrapperMethods.RPY outPos1 = new RobotSdkWrapperMethods.RPY();
+                        RobotSdkWrapperMethods.RPY pose1 = new RobotSdkWrapperMethods.RPY();
                         RobotSdkWrapperMethods.RPY toolPos1 = new RobotSdkWrapperMethods.RPY();
                         RobotSdkWrapperMethods.RPY userCoor1 = new RobotSdkWrapperMethods.RPY();
-                        outPos1.px = float.Parse(posString[0]);
-                        outPos1.py = float.Parse(posString[1]);
-                        outPos1.pz = float.Parse(posString[2]);
-                        outPos1.rx = float.Parse(posString[3]);
-                        outPos1.ry = float.Parse(posString[4]);
-                        outPos1.rz = float.Parse(posString[5]);
+                        pose1.px = float.Parse(posString[0]);
+                        pose1.py = float.Parse(posString[1]);
+                        pose1.pz = float.Parse(posString[2]);
+                        pose1.rx = float.Parse(posString[3]);
+                        pose1.ry = float.Parse(posString[4]);
+                        pose1.rz = float.Parse(posString[5]);
 
                         toolPos1.px = float.Parse(toolingString1[0]);
                         toolPos1.py = float.Parse(toolingString1[1]);
@@ -2513,7 +2513,7 @@ namespace RobotSdkWrapper_Demo
                         userCoor1.rz = float.Parse(userString1[5]);
 
                         float[] joint2;
-                        result = RobotSdkWrapper.Pos2Joint(outPos1, posFloat, out joint2, toolPos1, userCoor1, connectHandler);
+                        result = RobotSdkWrapper.Pos2Joint(pose1, refJoint, out joint2, toolPos1, userCoor1, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2535,16 +2535,16 @@ namespace RobotSdkWrapper_Demo
                         // The reference joint list is split from param4.
                         string[] jointString1 = e.param4.ToString().Split(' ');
 
-                        RobotSdkWrapperMethods.RPY outpos2 = new RobotSdkWrapperMethods.RPY();
+                        RobotSdkWrapperMethods.RPY pose2 = new RobotSdkWrapperMethods.RPY();
                         RobotSdkWrapperMethods.RPY toolPos2 = new RobotSdkWrapperMethods.RPY();
                         RobotSdkWrapperMethods.RPY userCoor2 = new RobotSdkWrapperMethods.RPY();
 
-                        outpos2.px = float.Parse(posString1[0]);
-                        outpos2.py = float.Parse(posString1[1]);
-                        outpos2.pz = float.Parse(posString1[2]);
-                        outpos2.rx = float.Parse(posString1[3]);
-                        outpos2.ry = float.Parse(posString1[4]);
-                        outpos2.rz = float.Parse(posString1[5]);
+                        pose2.px = float.Parse(posString1[0]);
+                        pose2.py = float.Parse(posString1[1]);
+                        pose2.pz = float.Parse(posString1[2]);
+                        pose2.rx = float.Parse(posString1[3]);
+                        pose2.ry = float.Parse(posString1[4]);
+                        pose2.rz = float.Parse(posString1[5]);
 
                         toolPos2.px = float.Parse(toolingString2[0]);
                         toolPos2.py = float.Parse(toolingString2[1]);
@@ -2560,19 +2560,19 @@ namespace RobotSdkWrapper_Demo
                         userCoor2.ry = float.Parse(userString2[4]);
                         userCoor2.rz = float.Parse(userString2[5]);
 
-                        float[] recentJoint = new float[12];
+                        float[] refJoint2 = new float[12];
 
-                        // Fills recentJoint from however many fields were split. More than 12
+                        // Fills refJoint2 from however many fields were split. More than 12
                         // throws IndexOutOfRangeException.
                         for (int i = 0; i < jointString1.Count(); i++)
                         {
-                            recentJoint[i] = float.Parse(jointString1[i]);
+                            refJoint2[i] = float.Parse(jointString1[i]);
                         }
 
                         int judge;
                         // The judge output is listed as-is after a zero result; its meaning is
                         // defined by the SDK.
-                        result = RobotSdkWrapper.JudgePos(outpos2, toolPos2, userCoor2, recentJoint, out judge, connectHandler);
+                        result = RobotSdkWrapper.JudgePos(pose2, toolPos2, userCoor2, refJoint2, out judge, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2656,10 +2656,10 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "ReadGUOMulti":
                         int guoGetStartNum2 = int.Parse(e.param1.ToString());
-                        int guoGetSigngNum2 = int.Parse(e.param2.ToString());
-                        int guoGetSignalNum = int.Parse(e.param3.ToString());
+                        int guoGetCount2 = int.Parse(e.param2.ToString());
+                        int guoGetGroupFlag = int.Parse(e.param3.ToString());
                         int[] guovalues;
-                        result = RobotSdkWrapper.ReadGUOMulti(guoGetStartNum2, guoGetSigngNum2, guoGetSignalNum, out guovalues, connectHandler);
+                        result = RobotSdkWrapper.ReadGUOMulti(guoGetStartNum2, guoGetCount2, guoGetGroupFlag, out guovalues, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2667,7 +2667,7 @@ namespace RobotSdkWrapper_Demo
                         result_strings.Add("发送成功");
                         // The second parameter is the count of groups returned; the third is
                         // passed through unchanged.
-                        for (int i = 0; i < guoGetSigngNum2; i++)
+                        for (int i = 0; i < guoGetCount2; i++)
                         {
                             result_strings.Add("GUO" + (i + 1) + ":" + guovalues[i]);
                         }
@@ -2691,16 +2691,16 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "ReadGUIMulti":
                         int guiGetStartNum2 = int.Parse(e.param1.ToString());
-                        int guiGetSigngNum2 = int.Parse(e.param2.ToString());
-                        int guiGetSignalNum = int.Parse(e.param3.ToString());
+                        int guiGetCount2 = int.Parse(e.param2.ToString());
+                        int guiGetGroupFlag = int.Parse(e.param3.ToString());
                         int[] guivalues;
-                        result = RobotSdkWrapper.ReadGUIMulti(guiGetStartNum2, guiGetSigngNum2, guiGetSignalNum, out guivalues, connectHandler);
+                        result = RobotSdkWrapper.ReadGUIMulti(guiGetStartNum2, guiGetCount2, guiGetGroupFlag, out guivalues, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
                         }
                         result_strings.Add("发送成功");
-                        for (int i = 0; i < guiGetSigngNum2; i++)
+                        for (int i = 0; i < guiGetCount2; i++)
                         {
                             result_strings.Add("GUI" + (i + 1) + ":" + guivalues[i]);
                         }
@@ -2757,10 +2757,10 @@ namespace RobotSdkWrapper_Demo
                     case "ReadUserVarRPYMulti":
                         int startUserVarRPY = int.Parse(e.param1.ToString());
                         int readUserVarRPYNum = int.Parse(e.param2.ToString());
-                        RobotSdkWrapperMethods.RPY[] userVarRPONums;
+                        RobotSdkWrapperMethods.RPY[] userVarRPYs;
                         float[] userVarExAxis;
-                        int[] userExData;
-                        result = RobotSdkWrapper.ReadUserVarRPYMulti(startUserVarRPY, readUserVarRPYNum, out userVarRPONums, out userVarExAxis, out userExData, connectHandler);
+                        int[] userVarCoordinates;
+                        result = RobotSdkWrapper.ReadUserVarRPYMulti(startUserVarRPY, readUserVarRPYNum, out userVarRPYs, out userVarExAxis, out userVarCoordinates, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2771,11 +2771,11 @@ namespace RobotSdkWrapper_Demo
                         // added but before it is shown.
                         for (int i = 0; i < readUserVarRPYNum; i++)
                         {
-                            result_strings.Add("P" + (i + 1) + ":" + userVarRPONums[i].px + "," + userVarRPONums[i].py + "," + userVarRPONums[i].pz + "," + userVarRPONums[i].rx + "," + userVarRPONums[i].ry + "," + userVarRPONums[i].rz);
+                            result_strings.Add("P" + (i + 1) + ":" + userVarRPYs[i].px + "," + userVarRPYs[i].py + "," + userVarRPYs[i].pz + "," + userVarRPYs[i].rx + "," + userVarRPYs[i].ry + "," + userVarRPYs[i].rz);
                             // External-axis values arrive flattened, six per point. Point i uses
                             // indices i*6 to i*6+5; for example the third point (i = 2) uses 12 to
                             // 17.
-                            result_strings.Add("coor:" + userExData[i] + " exAxis:" + userVarExAxis[i * 6] + "," + userVarExAxis[i * 6 + 1] + "," + userVarExAxis[i * 6 + 2] + "," + userVarExAxis[i * 6 + 3] + "," + userVarExAxis[i * 6 + 4] + "," + userVarExAxis[i * 6 + 5]);
+                            result_strings.Add("coor:" + userVarCoordinates[i] + " exAxis:" + userVarExAxis[i * 6] + "," + userVarExAxis[i * 6 + 1] + "," + userVarExAxis[i * 6 + 2] + "," + userVarExAxis[i * 6 + 3] + "," + userVarExAxis[i * 6 + 4] + "," + userVarExAxis[i * 6 + 5]);
                         }
                         View.LoadResult(result_strings);
                         break;
@@ -2826,22 +2826,22 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "WriteGUOMulti":
                         int guoStartNum2 = int.Parse(e.param1.ToString());
-                        int guoSigngNum2 = int.Parse(e.param2.ToString());
-                        int guoSignalNum = int.Parse(e.param3.ToString());
+                        int guoCount2 = int.Parse(e.param2.ToString());
+                        int guoGroupFlag2 = int.Parse(e.param3.ToString());
                         string[] guoDatas = e.param4.ToString().Split(' ');
                         // Same count rule as the UO write: fewer values than declared is refused,
                         // and extras are dropped.
-                        if (guoSigngNum2 > guoDatas.Count())//字符串长度少于数量
+                        if (guoCount2 > guoDatas.Count())//字符串长度少于数量
                         {
                             View.ShowDialog("参数数量不一致！");
                             break;
                         }
-                        int[] guovalues2 = new int[guoSigngNum2];
-                        for (int i = 0; i < guoSigngNum2; i++)
+                        int[] guovalues2 = new int[guoCount2];
+                        for (int i = 0; i < guoCount2; i++)
                         {
                             guovalues2[i] = int.Parse(guoDatas[i]);
                         }
-                        result = RobotSdkWrapper.WriteGUOMulti(guoStartNum2, guoSigngNum2, guoSignalNum, guovalues2, connectHandler);
+                        result = RobotSdkWrapper.WriteGUOMulti(guoStartNum2, guoCount2, guoGroupFlag2, guovalues2, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2874,21 +2874,21 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "SimWriteGUIMulti":
                         int guiStartNum2 = int.Parse(e.param1.ToString());
-                        int guiSigngNum2 = int.Parse(e.param2.ToString());
-                        int guiSignalNum = int.Parse(e.param3.ToString());
+                        int guiCount2 = int.Parse(e.param2.ToString());
+                        int guiGroupFlag2 = int.Parse(e.param3.ToString());
                         string[] guiDatas = e.param4.ToString().Split(' ');
                         // Same count rule for simulated group inputs.
-                        if (guiSigngNum2 > guiDatas.Count())//字符串长度少于数量
+                        if (guiCount2 > guiDatas.Count())//字符串长度少于数量
                         {
                             View.ShowDialog("参数数量不一致！");
                             break;
                         }
-                        int[] guivalues2 = new int[guiSigngNum2];
-                        for (int i = 0; i < guiSigngNum2; i++)
+                        int[] guivalues2 = new int[guiCount2];
+                        for (int i = 0; i < guiCount2; i++)
                         {
                             guivalues2[i] = int.Parse(guiDatas[i]);
                         }
-                        result = RobotSdkWrapper.SimWriteGUIMulti(guiStartNum2, guiSigngNum2, guiSignalNum, guivalues2, connectHandler);
+                        result = RobotSdkWrapper.SimWriteGUIMulti(guiStartNum2, guiCount2, guiGroupFlag2, guivalues2, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
