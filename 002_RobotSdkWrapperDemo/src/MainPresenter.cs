@@ -350,11 +350,11 @@ namespace RobotSdkWrapper_Demo
 
                         // Convert.ToInt32 truncates nothing: a decimal string such as "10.5"
                         // throws FormatException.
-                        int vel = System.Convert.ToInt32(e.param2.ToString());
+                        int tool7 = System.Convert.ToInt32(e.param2.ToString());
                         // Parsed as double and then narrowed to float, so very precise input loses
                         // digits.
-                        float r = (float)System.Convert.ToDouble(e.param3.ToString());
-                        result = RobotSdkWrapper.Movj_CP(data, vel, r, connectHandler);
+                        float speed7 = (float)System.Convert.ToDouble(e.param3.ToString());
+                        result = RobotSdkWrapper.Movj_CP(data, tool7, speed7, connectHandler);
                         // A failed first continuous segment lists a failure and stops, so no
                         // second segment and no closing P2P are sent.
                         if (result != 0)
@@ -366,7 +366,7 @@ namespace RobotSdkWrapper_Demo
                         // Adds 10 to the first component so the second continuous point differs
                         // from the first. Two identical points would give no motion to observe.
                         data[0] = data[0] + 10;//使机器人运动
-                        result = RobotSdkWrapper.Movj_CP(data, vel, r, connectHandler);
+                        result = RobotSdkWrapper.Movj_CP(data, tool7, speed7, connectHandler);
                         if (result != 0)
                         {
                             result_strings.Add("Movj_CP接口调用失败");
@@ -374,7 +374,7 @@ namespace RobotSdkWrapper_Demo
                             break;
                         }
                         //结束连续轨迹,在连续轨迹最后须发送一个非连续运动指令
-                        result = RobotSdkWrapper.Movj_P2P(data, vel, r, connectHandler);
+                        result = RobotSdkWrapper.Movj_P2P(data, tool7, speed7, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -396,9 +396,9 @@ namespace RobotSdkWrapper_Demo
                         float[] data2_4 = new float[3] { float.Parse(l_data3[0]), float.Parse(l_data3[1]), float.Parse(l_data3[2]) };
                         float[] data2_5 = new float[6] { float.Parse(l_data4[0]), float.Parse(l_data4[1]), float.Parse(l_data4[2]), float.Parse(l_data4[3]), float.Parse(l_data4[4]), float.Parse(l_data4[5]) };
 
-                        int vel2 = System.Convert.ToInt32(e.param6.ToString());
-                        float r2 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        result = RobotSdkWrapper.Movj_CP_NOAP(data2_1, data2_2, data2_3, data2_4, data2_5, vel2, r2, connectHandler);
+                        int tool8 = System.Convert.ToInt32(e.param6.ToString());
+                        float speed8 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        result = RobotSdkWrapper.Movj_CP_NOAP(data2_1, data2_2, data2_3, data2_4, data2_5, tool8, speed8, connectHandler);
                         // This shift runs before the result of the first call is checked. It only
                         // matters for the second call, which is reached only on success.
                         data2_4[0] = data2_4[0] + 10;//使机器人运动
@@ -408,7 +408,7 @@ namespace RobotSdkWrapper_Demo
                             View.LoadResult(result_strings);
                             break;
                         }
-                        result = RobotSdkWrapper.Movj_CP_NOAP(data2_1, data2_2, data2_3, data2_4, data2_5, vel2, r2, connectHandler);
+                        result = RobotSdkWrapper.Movj_CP_NOAP(data2_1, data2_2, data2_3, data2_4, data2_5, tool8, speed8, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             result_strings.Add("Movj_CP_NOAP接口调用失败");
@@ -416,7 +416,7 @@ namespace RobotSdkWrapper_Demo
                             break;
                         }
                         //结束连续轨迹,在连续轨迹最后须发送一个非连续运动指令
-                        result = RobotSdkWrapper.Movj_P2P_NOAP(data2_1, data2_2, data2_3, data2_4, data2_5, vel2, r2, connectHandler);
+                        result = RobotSdkWrapper.Movj_P2P_NOAP(data2_1, data2_2, data2_3, data2_4, data2_5, tool8, speed8, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -429,9 +429,9 @@ namespace RobotSdkWrapper_Demo
                         // 点1
                         float[] data3 = new float[12] { float.Parse(p1[0]), float.Parse(p1[1]), float.Parse(p1[2]), float.Parse(p1[3]), float.Parse(p1[4]), float.Parse(p1[5]), 0, 0, 0, 0, 0, 0 };
 
-                        int vel3 = System.Convert.ToInt32(e.param2.ToString());
-                        float r3 = (float)System.Convert.ToDouble(e.param3.ToString());
-                        result = RobotSdkWrapper.Movj_P2P(data3, vel3, r3, connectHandler);
+                        int tool9 = System.Convert.ToInt32(e.param2.ToString());
+                        float speed9 = (float)System.Convert.ToDouble(e.param3.ToString());
+                        result = RobotSdkWrapper.Movj_P2P(data3, tool9, speed9, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -456,9 +456,9 @@ namespace RobotSdkWrapper_Demo
                         // 位置
                         float[] data8 = new float[6] { float.Parse(e7[0]), float.Parse(e7[1]), float.Parse(e7[2]), float.Parse(e7[3]), float.Parse(e7[4]), float.Parse(e7[5]) };
 
-                        int vel4 = System.Convert.ToInt32(e.param6.ToString());
-                        float r4 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        result = RobotSdkWrapper.Movl_CP(data4, data5, data6, data7, data8, vel4, r4, connectHandler);
+                        int tool4 = System.Convert.ToInt32(e.param6.ToString());
+                        float speed4 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        result = RobotSdkWrapper.Movl_CP(data4, data5, data6, data7, data8, tool4, speed4, connectHandler);
                         // The shift is applied to the fourth array, the one marked as the start
                         // point, before the second continuous call.
                         data7[0] = data7[0] + 10;//使机器人运动
@@ -468,7 +468,7 @@ namespace RobotSdkWrapper_Demo
                             View.LoadResult(result_strings);
                             break;
                         }
-                        result = RobotSdkWrapper.Movl_CP(data4, data5, data6, data7, data8, vel4, r4, connectHandler);
+                        result = RobotSdkWrapper.Movl_CP(data4, data5, data6, data7, data8, tool4, speed4, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             result_strings.Add("Movl_CP接口调用失败");
@@ -476,7 +476,7 @@ namespace RobotSdkWrapper_Demo
                             break;
                         }
                         //结束连续轨迹,在连续轨迹最后须发送一个非连续运动指令
-                        result = RobotSdkWrapper.Movl_P2P(data4, data5, data6, data7, data8, vel4, r4, connectHandler);
+                        result = RobotSdkWrapper.Movl_P2P(data4, data5, data6, data7, data8, tool4, speed4, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -501,9 +501,9 @@ namespace RobotSdkWrapper_Demo
                         // 位置
                         float[] data13 = new float[6] { float.Parse(e12[0]), float.Parse(e12[1]), float.Parse(e12[2]), float.Parse(e12[3]), float.Parse(e12[4]), float.Parse(e12[5]) };
 
-                        int vel5 = System.Convert.ToInt32(e.param6.ToString());
-                        float r5 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        result = RobotSdkWrapper.Movl_P2P(data9, data10, data11, data12, data13, vel5, r5, connectHandler);
+                        int tool5 = System.Convert.ToInt32(e.param6.ToString());
+                        float speed5 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        result = RobotSdkWrapper.Movl_P2P(data9, data10, data11, data12, data13, tool5, speed5, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -528,9 +528,9 @@ namespace RobotSdkWrapper_Demo
                         // 位置
                         float[] data18 = new float[6] { float.Parse(e17[0]), float.Parse(e17[1]), float.Parse(e17[2]), float.Parse(e17[3]), float.Parse(e17[4]), float.Parse(e17[5]) };
 
-                        int vel6 = System.Convert.ToInt32(e.param6.ToString());
-                        float r6 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        result = RobotSdkWrapper.Movj_P2P_NOAP(data14, data15, data16, data17, data18, vel6, r6, connectHandler);
+                        int tool6 = System.Convert.ToInt32(e.param6.ToString());
+                        float speed6 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        result = RobotSdkWrapper.Movj_P2P_NOAP(data14, data15, data16, data17, data18, tool6, speed6, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -747,13 +747,13 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "Movl_P2P_RPY":
                         string[] array14 = e.param1.ToString().Split(' ');
-                        string[] array_tool14 = e.param2.ToString().Split(' ');
+                        string[] array_exAxis14 = e.param2.ToString().Split(' ');
                         float[] posData14 = new float[6] { float.Parse(array14[0]), float.Parse(array14[1]), float.Parse(array14[2]), float.Parse(array14[3]), float.Parse(array14[4]), float.Parse(array14[5]) };
                         // Six external-axis values are required here, while WriteUserVarRPY parses
                         // three.
-                        float[] etAxis_value14 = new float[6] { float.Parse(array_tool14[0]), float.Parse(array_tool14[1]), float.Parse(array_tool14[2]), float.Parse(array_tool14[3]), float.Parse(array_tool14[4]), float.Parse(array_tool14[5]) };
-                        int vel13 = System.Convert.ToInt32(e.param3.ToString());
-                        float r13 = (float)System.Convert.ToDouble(e.param4.ToString());
+                        float[] etAxis_value14 = new float[6] { float.Parse(array_exAxis14[0]), float.Parse(array_exAxis14[1]), float.Parse(array_exAxis14[2]), float.Parse(array_exAxis14[3]), float.Parse(array_exAxis14[4]), float.Parse(array_exAxis14[5]) };
+                        int tool13 = System.Convert.ToInt32(e.param3.ToString());
+                        float speed13 = (float)System.Convert.ToDouble(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY rpy14 = new RobotSdkWrapperMethods.RPY();
                         rpy14.px = posData14[0];
                         rpy14.py = posData14[1];
@@ -763,7 +763,7 @@ namespace RobotSdkWrapper_Demo
                         rpy14.rz = posData14[5];
                         // The external axes are passed as a reference to element 0, not as the
                         // array itself.
-                        result = RobotSdkWrapper.Movl_P2P_RPY(ref rpy14, ref etAxis_value14[0], vel13, r13, connectHandler);
+                        result = RobotSdkWrapper.Movl_P2P_RPY(ref rpy14, ref etAxis_value14[0], tool13, speed13, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -773,11 +773,11 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "Movj_P2P_RPY":
                         string[] array15 = e.param1.ToString().Split(' ');
-                        string[] array_tool15 = e.param2.ToString().Split(' ');
+                        string[] array_exAxis15 = e.param2.ToString().Split(' ');
                         float[] posData15 = new float[6] { float.Parse(array15[0]), float.Parse(array15[1]), float.Parse(array15[2]), float.Parse(array15[3]), float.Parse(array15[4]), float.Parse(array15[5]) };
-                        float[] etAxis_value15 = new float[6] { float.Parse(array_tool15[0]), float.Parse(array_tool15[1]), float.Parse(array_tool15[2]), float.Parse(array_tool15[3]), float.Parse(array_tool15[4]), float.Parse(array_tool15[5]) };
-                        int vel14 = System.Convert.ToInt32(e.param3.ToString());
-                        float r14 = (float)System.Convert.ToDouble(e.param4.ToString());
+                        float[] etAxis_value15 = new float[6] { float.Parse(array_exAxis15[0]), float.Parse(array_exAxis15[1]), float.Parse(array_exAxis15[2]), float.Parse(array_exAxis15[3]), float.Parse(array_exAxis15[4]), float.Parse(array_exAxis15[5]) };
+                        int tool14 = System.Convert.ToInt32(e.param3.ToString());
+                        float speed14 = (float)System.Convert.ToDouble(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY rpy15 = new RobotSdkWrapperMethods.RPY();
                         rpy15.px = posData15[0];
                         rpy15.py = posData15[1];
@@ -785,7 +785,7 @@ namespace RobotSdkWrapper_Demo
                         rpy15.rx = posData15[3];
                         rpy15.ry = posData15[4];
                         rpy15.rz = posData15[5];
-                        result = RobotSdkWrapper.Movj_P2P_RPY(ref rpy15, ref etAxis_value15[0], vel14, r14, connectHandler);
+                        result = RobotSdkWrapper.Movj_P2P_RPY(ref rpy15, ref etAxis_value15[0], tool14, speed14, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -795,11 +795,11 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "Movl_CP_RPY":
                         string[] array16 = e.param1.ToString().Split(' ');
-                        string[] array_tool16 = e.param2.ToString().Split(' ');
+                        string[] array_exAxis16 = e.param2.ToString().Split(' ');
                         float[] posData16 = new float[6] { float.Parse(array16[0]), float.Parse(array16[1]), float.Parse(array16[2]), float.Parse(array16[3]), float.Parse(array16[4]), float.Parse(array16[5]) };
-                        float[] etAxis_value16 = new float[6] { float.Parse(array_tool16[0]), float.Parse(array_tool16[1]), float.Parse(array_tool16[2]), float.Parse(array_tool16[3]), float.Parse(array_tool16[4]), float.Parse(array_tool16[5]) };
-                        int vel15 = System.Convert.ToInt32(e.param3.ToString());
-                        float r15 = (float)System.Convert.ToDouble(e.param4.ToString());
+                        float[] etAxis_value16 = new float[6] { float.Parse(array_exAxis16[0]), float.Parse(array_exAxis16[1]), float.Parse(array_exAxis16[2]), float.Parse(array_exAxis16[3]), float.Parse(array_exAxis16[4]), float.Parse(array_exAxis16[5]) };
+                        int tool15 = System.Convert.ToInt32(e.param3.ToString());
+                        float speed15 = (float)System.Convert.ToDouble(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY rpy16 = new RobotSdkWrapperMethods.RPY();
                         rpy16.px = posData16[0];
                         rpy16.py = posData16[1];
@@ -807,7 +807,7 @@ namespace RobotSdkWrapper_Demo
                         rpy16.rx = posData16[3];
                         rpy16.ry = posData16[4];
                         rpy16.rz = posData16[5];
-                        result = RobotSdkWrapper.Movl_CP_RPY(ref rpy16, ref etAxis_value16[0], vel15, r15, connectHandler);
+                        result = RobotSdkWrapper.Movl_CP_RPY(ref rpy16, ref etAxis_value16[0], tool15, speed15, connectHandler);
                         // A failure lists a message and stops, so no further move is sent and
                         // its code reaches the error dialog.
                         if (result != 0)
@@ -819,7 +819,7 @@ namespace RobotSdkWrapper_Demo
                         // Offset from the parsed value, not the previous px, so px ends 10 above
                         // the input. Example: input px 300 gives 310.
                         rpy16.px = posData16[0] + 10;//使机器人发生运动
-                        result = RobotSdkWrapper.Movl_CP_RPY(ref rpy16, ref etAxis_value16[0], vel15, r15, connectHandler);
+                        result = RobotSdkWrapper.Movl_CP_RPY(ref rpy16, ref etAxis_value16[0], tool15, speed15, connectHandler);
                         if (result != 0)
                         {
                             result_strings.Add("Movl_CP_RPY接口调用失败");
@@ -827,7 +827,7 @@ namespace RobotSdkWrapper_Demo
                             break;
                         }
                         //结束连续轨迹,在连续轨迹最后须发送一个非连续运动指令
-                        result = RobotSdkWrapper.Movl_P2P_RPY(ref rpy16, ref etAxis_value16[0], vel15, r15, connectHandler);
+                        result = RobotSdkWrapper.Movl_P2P_RPY(ref rpy16, ref etAxis_value16[0], tool15, speed15, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -837,11 +837,11 @@ namespace RobotSdkWrapper_Demo
                         break;
                     case "Movj_CP_RPY":
                         string[] array17 = e.param1.ToString().Split(' ');
-                        string[] array_tool17 = e.param2.ToString().Split(' ');
+                        string[] array_exAxis17 = e.param2.ToString().Split(' ');
                         float[] posData17 = new float[6] { float.Parse(array17[0]), float.Parse(array17[1]), float.Parse(array17[2]), float.Parse(array17[3]), float.Parse(array17[4]), float.Parse(array17[5]) };
-                        float[] etAxis_value17 = new float[6] { float.Parse(array_tool17[0]), float.Parse(array_tool17[1]), float.Parse(array_tool17[2]), float.Parse(array_tool17[3]), float.Parse(array_tool17[4]), float.Parse(array_tool17[5]) };
-                        int vel16 = System.Convert.ToInt32(e.param3.ToString());
-                        float r16 = (float)System.Convert.ToDouble(e.param4.ToString());
+                        float[] etAxis_value17 = new float[6] { float.Parse(array_exAxis17[0]), float.Parse(array_exAxis17[1]), float.Parse(array_exAxis17[2]), float.Parse(array_exAxis17[3]), float.Parse(array_exAxis17[4]), float.Parse(array_exAxis17[5]) };
+                        int tool16 = System.Convert.ToInt32(e.param3.ToString());
+                        float speed16 = (float)System.Convert.ToDouble(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY rpy17 = new RobotSdkWrapperMethods.RPY();
                         rpy17.px = posData17[0];
                         rpy17.py = posData17[1];
@@ -849,7 +849,7 @@ namespace RobotSdkWrapper_Demo
                         rpy17.rx = posData17[3];
                         rpy17.ry = posData17[4];
                         rpy17.rz = posData17[5];
-                        result = RobotSdkWrapper.Movj_CP_RPY(ref rpy17, ref etAxis_value17[0], vel16, r16, connectHandler);
+                        result = RobotSdkWrapper.Movj_CP_RPY(ref rpy17, ref etAxis_value17[0], tool16, speed16, connectHandler);
                         // Same pattern as the linear RPY case: a failure here is listed and
                         // stops the sequence.
                         if (result != 0)
@@ -859,7 +859,7 @@ namespace RobotSdkWrapper_Demo
                             break;
                         }
                         rpy17.px = posData17[0] + 10;//使机器人发生运动
-                        result = RobotSdkWrapper.Movj_CP_RPY(ref rpy17, ref etAxis_value17[0], vel16, r16, connectHandler);
+                        result = RobotSdkWrapper.Movj_CP_RPY(ref rpy17, ref etAxis_value17[0], tool16, speed16, connectHandler);
                         if (result != 0)
                         {
                             result_strings.Add("Movj_CP_RPY接口调用失败");
@@ -867,7 +867,7 @@ namespace RobotSdkWrapper_Demo
                             break;
                         }
                         //结束连续轨迹,在连续轨迹最后须发送一个非连续运动指令
-                        result = RobotSdkWrapper.Movj_P2P_RPY(ref rpy17, ref etAxis_value17[0], vel16, r16, connectHandler);
+                        result = RobotSdkWrapper.Movj_P2P_RPY(ref rpy17, ref etAxis_value17[0], tool16, speed16, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1606,9 +1606,9 @@ namespace RobotSdkWrapper_Demo
                     case "Movj_P2P_NoEndBack":
                         string[] array_p2p_1 = e.param1.ToString().Split(' ');
                         float[] posData_p2p_1 = new float[12] { float.Parse(array_p2p_1[0]), float.Parse(array_p2p_1[1]), float.Parse(array_p2p_1[2]), float.Parse(array_p2p_1[3]), float.Parse(array_p2p_1[4]), float.Parse(array_p2p_1[5]), 0, 0, 0, 0, 0, 0 };
-                        int vel_p2p_1 = System.Convert.ToInt32(e.param2.ToString());
-                        float r_p2p_1 = (float)System.Convert.ToDouble(e.param3.ToString());
-                        result = RobotSdkWrapper.Movj_P2P_NoEndBack(posData_p2p_1, vel_p2p_1, r_p2p_1, connectHandler);
+                        int tool_p2p_1 = System.Convert.ToInt32(e.param2.ToString());
+                        float speed_p2p_1 = (float)System.Convert.ToDouble(e.param3.ToString());
+                        result = RobotSdkWrapper.Movj_P2P_NoEndBack(posData_p2p_1, tool_p2p_1, speed_p2p_1, connectHandler);
 
                         if (result != 0) // 发送失败
                         {
@@ -1629,9 +1629,9 @@ namespace RobotSdkWrapper_Demo
                         float[] l_posData_p2p_5 = new float[3] { float.Parse(l_array_p2p_5[0]), float.Parse(l_array_p2p_5[1]), float.Parse(l_array_p2p_5[2]) };
                         float[] l_posData_p2p_6 = new float[6] { float.Parse(l_array_p2p_6[0]), float.Parse(l_array_p2p_6[1]), float.Parse(l_array_p2p_6[2]), float.Parse(l_array_p2p_6[3]), float.Parse(l_array_p2p_6[4]), float.Parse(l_array_p2p_6[5]) };
 
-                        int l_vel_p2p_1 = System.Convert.ToInt32(e.param6.ToString());
-                        float l_r_p2p_1 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        result = RobotSdkWrapper.Movl_P2P_NoEndBack(l_posData_p2p_2, l_posData_p2p_3, l_posData_p2p_4, l_posData_p2p_5, l_posData_p2p_6, l_vel_p2p_1, l_r_p2p_1, connectHandler);
+                        int l_tool_p2p_1 = System.Convert.ToInt32(e.param6.ToString());
+                        float l_speed_p2p_1 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        result = RobotSdkWrapper.Movl_P2P_NoEndBack(l_posData_p2p_2, l_posData_p2p_3, l_posData_p2p_4, l_posData_p2p_5, l_posData_p2p_6, l_tool_p2p_1, l_speed_p2p_1, connectHandler);
 
                         if (result != 0) // 发送失败
                         {
@@ -1642,11 +1642,11 @@ namespace RobotSdkWrapper_Demo
                         break;
                    case "Movj_P2P_RPY_NoEndBack":
                         string[] array_p2p_7 = e.param1.ToString().Split(' ');
-                        string[] array_tool_8 = e.param2.ToString().Split(' ');
+                        string[] array_exAxis_8 = e.param2.ToString().Split(' ');
                         float[] posData_p2p_7 = new float[6] { float.Parse(array_p2p_7[0]), float.Parse(array_p2p_7[1]), float.Parse(array_p2p_7[2]), float.Parse(array_p2p_7[3]), float.Parse(array_p2p_7[4]), float.Parse(array_p2p_7[5]) };
-                        float[] etAxis_value8 = new float[6] { float.Parse(array_tool_8[0]), float.Parse(array_tool_8[1]), float.Parse(array_tool_8[2]), float.Parse(array_tool_8[3]), float.Parse(array_tool_8[4]), float.Parse(array_tool_8[5]) };
-                        int vel_p2p_7 = System.Convert.ToInt32(e.param3.ToString());
-                        float r_p2p_7 = (float)System.Convert.ToDouble(e.param4.ToString());
+                        float[] etAxis_value8 = new float[6] { float.Parse(array_exAxis_8[0]), float.Parse(array_exAxis_8[1]), float.Parse(array_exAxis_8[2]), float.Parse(array_exAxis_8[3]), float.Parse(array_exAxis_8[4]), float.Parse(array_exAxis_8[5]) };
+                        int tool_p2p_7 = System.Convert.ToInt32(e.param3.ToString());
+                        float speed_p2p_7 = (float)System.Convert.ToDouble(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY data_p2p_7 = new RobotSdkWrapperMethods.RPY();
                         data_p2p_7.px = posData_p2p_7[0];
                         data_p2p_7.py = posData_p2p_7[1];
@@ -1654,7 +1654,7 @@ namespace RobotSdkWrapper_Demo
                         data_p2p_7.rx = posData_p2p_7[3];
                         data_p2p_7.ry = posData_p2p_7[4];
                         data_p2p_7.rz = posData_p2p_7[5];
-                        result = RobotSdkWrapper.Movj_P2P_RPY_NoEndBack(ref data_p2p_7, ref etAxis_value8[0], vel_p2p_7, r_p2p_7, connectHandler);
+                        result = RobotSdkWrapper.Movj_P2P_RPY_NoEndBack(ref data_p2p_7, ref etAxis_value8[0], tool_p2p_7, speed_p2p_7, connectHandler);
 
                         if (result != 0) // 发送失败
                         {
@@ -1675,9 +1675,9 @@ namespace RobotSdkWrapper_Demo
                         float[] l_posData_p2p_11 = new float[3] { float.Parse(l_array_p2p_11[0]), float.Parse(l_array_p2p_11[1]), float.Parse(l_array_p2p_11[2]) };
                         float[] l_posData_p2p_12 = new float[6] { float.Parse(l_array_p2p_12[0]), float.Parse(l_array_p2p_12[1]), float.Parse(l_array_p2p_12[2]), float.Parse(l_array_p2p_12[3]), float.Parse(l_array_p2p_12[4]), float.Parse(l_array_p2p_12[5]) };
                                                
-                        int l_vel_p2p_2 = System.Convert.ToInt32(e.param6.ToString());
-                        float l_r_p2p_2 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        result = RobotSdkWrapper.Movj_P2P_NOAP_NoEndBack(l_posData_p2p_8, l_posData_p2p_9, l_posData_p2p_10, l_posData_p2p_11, l_posData_p2p_12, l_vel_p2p_2, l_r_p2p_2, connectHandler);
+                        int l_tool_p2p_2 = System.Convert.ToInt32(e.param6.ToString());
+                        float l_speed_p2p_2 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        result = RobotSdkWrapper.Movj_P2P_NOAP_NoEndBack(l_posData_p2p_8, l_posData_p2p_9, l_posData_p2p_10, l_posData_p2p_11, l_posData_p2p_12, l_tool_p2p_2, l_speed_p2p_2, connectHandler);
 
                         if (result != 0) // 发送失败
                         {
@@ -1689,11 +1689,11 @@ namespace RobotSdkWrapper_Demo
                     
                    case "Movl_P2P_RPY_NoEndBack":
                         string[] array_p2p_9 = e.param1.ToString().Split(' ');
-                        string[] array_tool_9 = e.param2.ToString().Split(' ');
+                        string[] array_exAxis_9 = e.param2.ToString().Split(' ');
                         float[] posData_p2p_9 = new float[6] { float.Parse(array_p2p_9[0]), float.Parse(array_p2p_9[1]), float.Parse(array_p2p_9[2]), float.Parse(array_p2p_9[3]), float.Parse(array_p2p_9[4]), float.Parse(array_p2p_9[5]) };
-                        float[] etAxis_value9 = new float[6] { float.Parse(array_tool_9[0]), float.Parse(array_tool_9[1]), float.Parse(array_tool_9[2]), float.Parse(array_tool_9[3]), float.Parse(array_tool_9[4]), float.Parse(array_tool_9[5]) };
-                        int vel_p2p_9 = System.Convert.ToInt32(e.param3.ToString());
-                        float r_p2p_9 = (float)System.Convert.ToDouble(e.param4.ToString());
+                        float[] etAxis_value9 = new float[6] { float.Parse(array_exAxis_9[0]), float.Parse(array_exAxis_9[1]), float.Parse(array_exAxis_9[2]), float.Parse(array_exAxis_9[3]), float.Parse(array_exAxis_9[4]), float.Parse(array_exAxis_9[5]) };
+                        int tool_p2p_9 = System.Convert.ToInt32(e.param3.ToString());
+                        float speed_p2p_9 = (float)System.Convert.ToDouble(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY data_p2p_9 = new RobotSdkWrapperMethods.RPY();
                         data_p2p_9.px = posData_p2p_9[0];
                         data_p2p_9.py = posData_p2p_9[1];
@@ -1701,7 +1701,7 @@ namespace RobotSdkWrapper_Demo
                         data_p2p_9.rx = posData_p2p_9[3];
                         data_p2p_9.ry = posData_p2p_9[4];
                         data_p2p_9.rz = posData_p2p_9[5];
-                        result = RobotSdkWrapper.Movl_P2P_RPY_NoEndBack(ref data_p2p_9, ref etAxis_value9[0], vel_p2p_9, r_p2p_9, connectHandler);
+                        result = RobotSdkWrapper.Movl_P2P_RPY_NoEndBack(ref data_p2p_9, ref etAxis_value9[0], tool_p2p_9, speed_p2p_9, connectHandler);
 
                         if (result != 0) // 发送失败
                         {
@@ -1755,12 +1755,12 @@ namespace RobotSdkWrapper_Demo
                             pos1.exAxis[i] = float.Parse(external1[i]);
                             pos2.exAxis[i] = float.Parse(external2[i]);
                         }
-                        // The wrapper takes the tool number, then the radius-like float, then the
-                        // speed. The parameter order here (param11, 12, 13) follows that order.
+                        // The wrapper takes the tool number, then the speed, then the number of
+                        // arc segments. The parameter order here (param11, 12, 13) follows that order.
                         int toolNum1 = System.Convert.ToInt32(e.param11.ToString());
-                        float r4_3 = (float)System.Convert.ToDouble(e.param12.ToString());
-                        int vel4_3 = System.Convert.ToInt32(e.param13.ToString());
-                        result = RobotSdkWrapper.Movc_P2P(pos1, pos2, toolNum1, r4_3, vel4_3, connectHandler);
+                        float speed4_3 = (float)System.Convert.ToDouble(e.param12.ToString());
+                        int circleSeg4_3 = System.Convert.ToInt32(e.param13.ToString());
+                        result = RobotSdkWrapper.Movc_P2P(pos1, pos2, toolNum1, speed4_3, circleSeg4_3, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1811,16 +1811,16 @@ namespace RobotSdkWrapper_Demo
                             pos2_2.exAxis[i] = float.Parse(external2_2[i]);
                         }
                         int toolNum1_2 = System.Convert.ToInt32(e.param11.ToString());
-                        float r4_3_2 = (float)System.Convert.ToDouble(e.param12.ToString());
-                        int vel4_3_2 = System.Convert.ToInt32(e.param13.ToString());
-                        result = RobotSdkWrapper.Movc_CP(pos1_2, pos2_2, toolNum1_2, r4_3_2, vel4_3_2, connectHandler);
+                        float speed4_3_2 = (float)System.Convert.ToDouble(e.param12.ToString());
+                        int circleSeg4_3_2 = System.Convert.ToInt32(e.param13.ToString());
+                        result = RobotSdkWrapper.Movc_CP(pos1_2, pos2_2, toolNum1_2, speed4_3_2, circleSeg4_3_2, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
                         }
                         // Ends the continuous arc with a point-to-point arc command through the
                         // same points.
-                        result = RobotSdkWrapper.Movc_P2P(pos1_2, pos2_2, toolNum1_2, r4_3_2, vel4_3_2, connectHandler);
+                        result = RobotSdkWrapper.Movc_P2P(pos1_2, pos2_2, toolNum1_2, speed4_3_2, circleSeg4_3_2, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3067,11 +3067,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVL_P":
-                        short filedNum5_1 = System.Convert.ToInt16(e.param1.ToString());
-                        float wireFeedSpeed5_2 = System.Convert.ToSingle(e.param2.ToString());
-                        short toolnum5_3 = System.Convert.ToInt16(e.param3.ToString());
-                        short referenceNum5_4 = System.Convert.ToInt16(e.param4.ToString());
-                        result = RobotSdkWrapper.MOVL_P(filedNum5_1, wireFeedSpeed5_2, toolnum5_3, referenceNum5_4, connectHandler);
+                        short posNum81 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed81 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc81 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt81 = System.Convert.ToInt16(e.param4.ToString());
+                        result = RobotSdkWrapper.MOVL_P(posNum81, speed81, acc81, cnt81, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3080,12 +3080,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVL_P_ET_INTERLOCK":
-                        short fieldNum6_1 = System.Convert.ToInt16(e.param1.ToString());
-                        float wireFeed6_2 = System.Convert.ToSingle(e.param2.ToString());
-                        short toolNum6_3 = System.Convert.ToInt16(e.param3.ToString());
-                        short referNum6_4 = System.Convert.ToInt16(e.param4.ToString());
-                        short interlockem = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.MOVL_P_ET_INTERLOCK(fieldNum6_1, wireFeed6_2, toolNum6_3, referNum6_4,interlockem, connectHandler);
+                        short posNum82 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed82 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc82 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt82 = System.Convert.ToInt16(e.param4.ToString());
+                        short interlock82 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.MOVL_P_ET_INTERLOCK(posNum82, speed82, acc82, cnt82,interlock82, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3094,11 +3094,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVL_P_ET":
-                        short fieldNum7_1 = System.Convert.ToInt16(e.param1.ToString());
-                        float wirefeedend7_2 = System.Convert.ToSingle(e.param2.ToString());
-                        short toolNum7_3 = System.Convert.ToInt16(e.param3.ToString());
-                        short refrenceNum7_4 = System.Convert.ToInt16(e.param4.ToString());
-                        result = RobotSdkWrapper.MOVL_P_ET(fieldNum7_1, wirefeedend7_2, toolNum7_3, refrenceNum7_4, connectHandler);
+                        short posNum83 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed83 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc83 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt83 = System.Convert.ToInt16(e.param4.ToString());
+                        result = RobotSdkWrapper.MOVL_P_ET(posNum83, speed83, acc83, cnt83, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3107,12 +3107,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVL_P_INTERLOCK":
-                        short fieldNum8_1 = System.Convert.ToInt16(e.param1.ToString());
-                        float wirefeed8_2 = System.Convert.ToSingle(e.param2.ToString());
-                        short toolnum8_3 = System.Convert.ToInt16(e.param3.ToString());
-                        short refrencenum8_4 = System.Convert.ToInt16(e.param4.ToString());
-                        short interlock8_5 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.MOVL_P_INTERLOCK(fieldNum8_1, wirefeed8_2, toolnum8_3, refrencenum8_4, interlock8_5, connectHandler);
+                        short posNum84 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed84 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc84 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt84 = System.Convert.ToInt16(e.param4.ToString());
+                        short interlock84 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.MOVL_P_INTERLOCK(posNum84, speed84, acc84, cnt84, interlock84, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3121,11 +3121,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVJ_P":
-                        short fieldNum9_1 = System.Convert.ToInt16(e.param1.ToString());
-                        float wirefeed9_2 = System.Convert.ToSingle(e.param2.ToString());
-                        short toolnum9_3 = System.Convert.ToInt16(e.param3.ToString());
-                        short refrencenum9_4 = System.Convert.ToInt16(e.param4.ToString());
-                        result = RobotSdkWrapper.MOVJ_P(fieldNum9_1, wirefeed9_2, toolnum9_3, refrencenum9_4, connectHandler);
+                        short posNum85 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed85 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc85 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt85 = System.Convert.ToInt16(e.param4.ToString());
+                        result = RobotSdkWrapper.MOVJ_P(posNum85, speed85, acc85, cnt85, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3134,12 +3134,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVJ_P_INTERLOCK":
-                        short fieldNum10_1 = System.Convert.ToInt16(e.param1.ToString());
-                        float wirefeed10_2 = System.Convert.ToSingle(e.param2.ToString());
-                        short toolnum10_3 = System.Convert.ToInt16(e.param3.ToString());
-                        short referecenum10_4 = System.Convert.ToInt16(e.param4.ToString());
-                        short interlock10_5 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.MOVJ_P_INTERLOCK(fieldNum10_1, wirefeed10_2, toolnum10_3, referecenum10_4, interlock10_5, connectHandler);
+                        short posNum86 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed86 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc86 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt86 = System.Convert.ToInt16(e.param4.ToString());
+                        short interlock86 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.MOVJ_P_INTERLOCK(posNum86, speed86, acc86, cnt86, interlock86, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3152,8 +3152,8 @@ namespace RobotSdkWrapper_Demo
                         string[] array_l_rpy2 = e.param2.ToString().Split(' ');
                         float[] l_rpy_posData1 = new float[6] { float.Parse(array_l_rpy1[0]), float.Parse(array_l_rpy1[1]), float.Parse(array_l_rpy1[2]), float.Parse(array_l_rpy1[3]), float.Parse(array_l_rpy1[4]), float.Parse(array_l_rpy1[5]) };
                         float[] l_rpy_posData2 = new float[6] { float.Parse(array_l_rpy2[0]), float.Parse(array_l_rpy2[1]), float.Parse(array_l_rpy2[2]), float.Parse(array_l_rpy2[3]), float.Parse(array_l_rpy2[4]), float.Parse(array_l_rpy2[5]) };
-                        short filedNum11 = System.Convert.ToInt16(e.param3.ToString());
-                        short tooleum11 = System.Convert.ToInt16(e.param4.ToString());
+                        short toolNo11 = System.Convert.ToInt16(e.param3.ToString());
+                        short userNo11 = System.Convert.ToInt16(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY input1 = new RobotSdkWrapperMethods.RPY();
                         // Rotation fields are assigned before position fields, but the mapping is
                         // still index 0-2 to position and 3-5 to rotation.
@@ -3164,11 +3164,11 @@ namespace RobotSdkWrapper_Demo
                         input1.py = l_rpy_posData1[1];
                         input1.pz = l_rpy_posData1[2];
                         float vel11 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short refrenceNum11 = System.Convert.ToInt16(e.param6.ToString());
-                        short cAMO11 = System.Convert.ToInt16(e.param7.ToString());
+                        short acc11 = System.Convert.ToInt16(e.param6.ToString());
+                        short cnt11 = System.Convert.ToInt16(e.param7.ToString());
                         // The second six-value array is passed as a reference to its first
                         // element, like the other RPY motion calls.
-                        result = RobotSdkWrapper.MOVL_RPY(ref input1, ref l_rpy_posData2[0], filedNum11, tooleum11, vel11, refrenceNum11, cAMO11, connectHandler);
+                        result = RobotSdkWrapper.MOVL_RPY(ref input1, ref l_rpy_posData2[0], toolNo11, userNo11, vel11, acc11, cnt11, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3181,8 +3181,8 @@ namespace RobotSdkWrapper_Demo
                         string[] array_l_rpy22 = e.param2.ToString().Split(' ');
                         float[] l_rpy_posData12 = new float[6] { float.Parse(array_l_rpy12[0]), float.Parse(array_l_rpy12[1]), float.Parse(array_l_rpy12[2]), float.Parse(array_l_rpy12[3]), float.Parse(array_l_rpy12[4]), float.Parse(array_l_rpy12[5]) };
                         float[] l_rpy_posData22 = new float[6] { float.Parse(array_l_rpy22[0]), float.Parse(array_l_rpy22[1]), float.Parse(array_l_rpy22[2]), float.Parse(array_l_rpy22[3]), float.Parse(array_l_rpy22[4]), float.Parse(array_l_rpy22[5]) };
-                        short filedNum12 = System.Convert.ToInt16(e.param3.ToString());
-                        short tooleum12 = System.Convert.ToInt16(e.param4.ToString());
+                        short toolNo12 = System.Convert.ToInt16(e.param3.ToString());
+                        short userNo12 = System.Convert.ToInt16(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY input12 = new RobotSdkWrapperMethods.RPY();
                         input12.rx = l_rpy_posData12[3];
                         input12.ry = l_rpy_posData12[4];
@@ -3191,10 +3191,10 @@ namespace RobotSdkWrapper_Demo
                         input12.py = l_rpy_posData12[1];
                         input12.pz = l_rpy_posData12[2];
                         float vel12 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short refrenceNum12 = System.Convert.ToInt16(e.param6.ToString());
-                        short cAMO12 = System.Convert.ToInt16(e.param7.ToString());
-                        short nterlock12 = System.Convert.ToInt16(e.param8.ToString());
-                        result = RobotSdkWrapper.MOVL_RPY_INTERLOCK(ref input12, ref l_rpy_posData22[0], filedNum12, tooleum12, vel12, refrenceNum12, cAMO12,nterlock12, connectHandler);
+                        short acc12 = System.Convert.ToInt16(e.param6.ToString());
+                        short cnt12 = System.Convert.ToInt16(e.param7.ToString());
+                        short interlock12 = System.Convert.ToInt16(e.param8.ToString());
+                        result = RobotSdkWrapper.MOVL_RPY_INTERLOCK(ref input12, ref l_rpy_posData22[0], toolNo12, userNo12, vel12, acc12, cnt12,interlock12, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3207,8 +3207,8 @@ namespace RobotSdkWrapper_Demo
                         string[] array_l_rpy23 = e.param2.ToString().Split(' ');
                         float[] l_rpy_posData13 = new float[6] { float.Parse(array_l_rpy13[0]), float.Parse(array_l_rpy13[1]), float.Parse(array_l_rpy13[2]), float.Parse(array_l_rpy13[3]), float.Parse(array_l_rpy13[4]), float.Parse(array_l_rpy13[5]) };
                         float[] l_rpy_posData23 = new float[6] { float.Parse(array_l_rpy23[0]), float.Parse(array_l_rpy23[1]), float.Parse(array_l_rpy23[2]), float.Parse(array_l_rpy23[3]), float.Parse(array_l_rpy23[4]), float.Parse(array_l_rpy23[5]) };
-                        short filedNum13 = System.Convert.ToInt16(e.param3.ToString());
-                        short toonum13 = System.Convert.ToInt16(e.param4.ToString());
+                        short toolNo13 = System.Convert.ToInt16(e.param3.ToString());
+                        short userNo13 = System.Convert.ToInt16(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY input13 = new RobotSdkWrapperMethods.RPY();
                         // The inline labels give the meaning of each index: 0-2 position, 3-5
                         // rotation.
@@ -3219,10 +3219,10 @@ namespace RobotSdkWrapper_Demo
                         input13.py = l_rpy_posData13[1]; // Py
                         input13.pz = l_rpy_posData13[2]; // Pz
                         float vel23 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short refrenceNum13 = System.Convert.ToInt16(e.param6.ToString());
-                        short endmode13 = System.Convert.ToInt16(e.param7.ToString());
+                        short acc13 = System.Convert.ToInt16(e.param6.ToString());
+                        short cnt13 = System.Convert.ToInt16(e.param7.ToString());
                         short interlock13 = System.Convert.ToInt16(e.param8.ToString());
-                        result = RobotSdkWrapper.MOVL_RPY_ET_INTERLOCK(ref input13, ref l_rpy_posData23[0], filedNum13, toonum13, vel23, refrenceNum13, endmode13, interlock13, connectHandler);
+                        result = RobotSdkWrapper.MOVL_RPY_ET_INTERLOCK(ref input13, ref l_rpy_posData23[0], toolNo13, userNo13, vel23, acc13, cnt13, interlock13, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3236,8 +3236,8 @@ namespace RobotSdkWrapper_Demo
                         string[] array_l_rpy24 = e.param2.ToString().Split(' ');
                         float[] l_rpy_posData14 = new float[6] { float.Parse(array_l_rpy14[0]), float.Parse(array_l_rpy14[1]), float.Parse(array_l_rpy14[2]), float.Parse(array_l_rpy14[3]), float.Parse(array_l_rpy14[4]), float.Parse(array_l_rpy14[5]) };
                         float[] l_rpy_posData24 = new float[6] { float.Parse(array_l_rpy24[0]), float.Parse(array_l_rpy24[1]), float.Parse(array_l_rpy24[2]), float.Parse(array_l_rpy24[3]), float.Parse(array_l_rpy24[4]), float.Parse(array_l_rpy24[5]) };
-                        short filedNum14 = System.Convert.ToInt16(e.param3.ToString());
-                        short toolnum14 = System.Convert.ToInt16(e.param4.ToString());
+                        short toolNo14 = System.Convert.ToInt16(e.param3.ToString());
+                        short userNo14 = System.Convert.ToInt16(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY input14 = new RobotSdkWrapperMethods.RPY();
                         input14.rx = l_rpy_posData14[3];
                         input14.ry = l_rpy_posData14[4];
@@ -3246,9 +3246,9 @@ namespace RobotSdkWrapper_Demo
                         input14.py = l_rpy_posData14[1];
                         input14.pz = l_rpy_posData14[2];
                         float vel24 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short refrenceNum14 = System.Convert.ToInt16(e.param6.ToString());
-                        short endmode14 = System.Convert.ToInt16(e.param7.ToString());
-                        result = RobotSdkWrapper.MOVL_RPY_ET(ref input14, ref l_rpy_posData24[0], filedNum14, toolnum14, vel24, refrenceNum14, endmode14, connectHandler);
+                        short acc14 = System.Convert.ToInt16(e.param6.ToString());
+                        short cnt14 = System.Convert.ToInt16(e.param7.ToString());
+                        result = RobotSdkWrapper.MOVL_RPY_ET(ref input14, ref l_rpy_posData24[0], toolNo14, userNo14, vel24, acc14, cnt14, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3261,8 +3261,8 @@ namespace RobotSdkWrapper_Demo
                         string[] array_j_rpy2 = e.param2.ToString().Split(' ');
                         float[] j_rpy_posData1 = new float[6] { float.Parse(array_j_rpy1[0]), float.Parse(array_j_rpy1[1]), float.Parse(array_j_rpy1[2]), float.Parse(array_j_rpy1[3]), float.Parse(array_j_rpy1[4]), float.Parse(array_j_rpy1[5]) };
                         float[] j_rpy_posData2 = new float[6] { float.Parse(array_j_rpy2[0]), float.Parse(array_j_rpy2[1]), float.Parse(array_j_rpy2[2]), float.Parse(array_j_rpy2[3]), float.Parse(array_j_rpy2[4]), float.Parse(array_j_rpy2[5]) };
-                        short filedNum15 = System.Convert.ToInt16(e.param3.ToString());
-                        short tool15 = System.Convert.ToInt16(e.param4.ToString());
+                        short toolNo15 = System.Convert.ToInt16(e.param3.ToString());
+                        short userNo15 = System.Convert.ToInt16(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY input15 = new RobotSdkWrapperMethods.RPY();
                         input15.rx = j_rpy_posData1[3];
                         input15.ry = j_rpy_posData1[4];
@@ -3271,9 +3271,9 @@ namespace RobotSdkWrapper_Demo
                         input15.py = j_rpy_posData1[1];
                         input15.pz = j_rpy_posData1[2];
                         float vel25 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short refrenceNum15 = System.Convert.ToInt16(e.param6.ToString());
-                        short cAMO15 = System.Convert.ToInt16(e.param7.ToString());
-                        result = RobotSdkWrapper.MOVJ_RPY(ref input15, ref j_rpy_posData2[0], filedNum15, tool15, vel25, refrenceNum15, cAMO15,  connectHandler);
+                        short acc15 = System.Convert.ToInt16(e.param6.ToString());
+                        short cnt15 = System.Convert.ToInt16(e.param7.ToString());
+                        result = RobotSdkWrapper.MOVJ_RPY(ref input15, ref j_rpy_posData2[0], toolNo15, userNo15, vel25, acc15, cnt15,  connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3286,8 +3286,8 @@ namespace RobotSdkWrapper_Demo
                         string[] array_j_rpy22 = e.param2.ToString().Split(' ');
                         float[] j_rpy_posData11 = new float[6] { float.Parse(array_j_rpy11[0]), float.Parse(array_j_rpy11[1]), float.Parse(array_j_rpy11[2]), float.Parse(array_j_rpy11[3]), float.Parse(array_j_rpy11[4]), float.Parse(array_j_rpy11[5]) };
                         float[] j_rpy_posData22 = new float[6] { float.Parse(array_j_rpy22[0]), float.Parse(array_j_rpy22[1]), float.Parse(array_j_rpy22[2]), float.Parse(array_j_rpy22[3]), float.Parse(array_j_rpy22[4]), float.Parse(array_j_rpy22[5]) };
-                        short filedNum21 = System.Convert.ToInt16(e.param3.ToString());
-                        short tool21 = System.Convert.ToInt16(e.param4.ToString());
+                        short toolNo21 = System.Convert.ToInt16(e.param3.ToString());
+                        short userNo21 = System.Convert.ToInt16(e.param4.ToString());
                         RobotSdkWrapperMethods.RPY input21 = new RobotSdkWrapperMethods.RPY();
                         input21.rx = j_rpy_posData11[3];
                         input21.ry = j_rpy_posData11[4];
@@ -3296,10 +3296,10 @@ namespace RobotSdkWrapper_Demo
                         input21.py = j_rpy_posData11[1];
                         input21.pz = j_rpy_posData11[2];
                         float vel21 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short refrenceNum21 = System.Convert.ToInt16(e.param6.ToString());
-                        short cAmo21 = System.Convert.ToInt16(e.param7.ToString());
+                        short acc21 = System.Convert.ToInt16(e.param6.ToString());
+                        short cnt21 = System.Convert.ToInt16(e.param7.ToString());
                         short interlock21 = System.Convert.ToInt16(e.param8.ToString());
-                        result = RobotSdkWrapper.MOVJ_RPY_INTERLOCK(ref input21, ref j_rpy_posData22[0], filedNum21, tool21, vel21, refrenceNum21, cAmo21,interlock21, connectHandler);
+                        result = RobotSdkWrapper.MOVJ_RPY_INTERLOCK(ref input21, ref j_rpy_posData22[0], toolNo21, userNo21, vel21, acc21, cnt21,interlock21, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3311,16 +3311,16 @@ namespace RobotSdkWrapper_Demo
                         string[] array_l2 = e.param1.ToString().Split(' ');
                         // Exactly twelve values must be typed; fewer throws
                         // IndexOutOfRangeException. Extras beyond index 11 are ignored.
-                        float[] test2_2 = new float[]{float.Parse(array_l2[0]),float.Parse(array_l2[1]),float.Parse(array_l2[2]),float.Parse(array_l2[3]),
+                        float[] joints2 = new float[]{float.Parse(array_l2[0]),float.Parse(array_l2[1]),float.Parse(array_l2[2]),float.Parse(array_l2[3]),
                      float.Parse(array_l2[4]),float.Parse(array_l2[5]),float.Parse(array_l2[6]),float.Parse(array_l2[7]),float.Parse(array_l2[8]),
                      float.Parse(array_l2[9]),float.Parse(array_l2[10]),float.Parse(array_l2[11])};
-                      short tool112 = System.Convert.ToInt16(e.param2.ToString());
-                        short base1 = System.Convert.ToInt16(e.param3.ToString());
+                      short toolNo2 = System.Convert.ToInt16(e.param2.ToString());
+                        short userNo2 = System.Convert.ToInt16(e.param3.ToString());
                         float speed2 = (float)System.Convert.ToDouble(e.param4.ToString());
-                        short interlock = System.Convert.ToInt16(e.param5.ToString());
-                        short endmode = System.Convert.ToInt16(e.param6.ToString());
+                        short acc2 = System.Convert.ToInt16(e.param5.ToString());
+                        short cnt2 = System.Convert.ToInt16(e.param6.ToString());
                         // Passes element 0 by reference instead of the array.
-                        result = RobotSdkWrapper.MOVJ2(ref test2_2[0],tool112,base1,speed2,interlock,endmode, connectHandler);
+                        result = RobotSdkWrapper.MOVJ2(ref joints2[0],toolNo2,userNo2,speed2,acc2,cnt2, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3329,12 +3329,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVC_P":
-                        short tool1 =  System.Convert.ToInt16(e.param1.ToString());
-                        short base1_ = System.Convert.ToInt16(e.param2.ToString());
-                        float speed1 = (float)System.Convert.ToDouble(e.param3.ToString());
-                        short interlock1 = System.Convert.ToInt16(e.param4.ToString());
-                        short endmode1 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.MOVC_P(tool1, base1_, speed1, interlock1, endmode1, connectHandler);
+                        short posAssNum71 =  System.Convert.ToInt16(e.param1.ToString());
+                        short posTarNum71 = System.Convert.ToInt16(e.param2.ToString());
+                        float speed71 = (float)System.Convert.ToDouble(e.param3.ToString());
+                        short acc71 = System.Convert.ToInt16(e.param4.ToString());
+                        short cnt71 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.MOVC_P(posAssNum71, posTarNum71, speed71, acc71, cnt71, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3343,13 +3343,13 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVC_P_INTERLOCK":
-                        short tool11 = System.Convert.ToInt16(e.param1.ToString());
-                        short base1_1 = System.Convert.ToInt16(e.param2.ToString());
-                        float speed11 = (float)System.Convert.ToDouble(e.param3.ToString());
-                        short interlock11 = System.Convert.ToInt16(e.param4.ToString());
-                        short endmode11 = System.Convert.ToInt16(e.param5.ToString());
-                        short num = System.Convert.ToInt16(e.param6.ToString());
-                        result = RobotSdkWrapper.MOVC_P_INTERLOCK(tool11, base1_1, speed11, interlock11, endmode11, num, connectHandler);
+                        short posAssNum72 = System.Convert.ToInt16(e.param1.ToString());
+                        short posTarNum72 = System.Convert.ToInt16(e.param2.ToString());
+                        float speed72 = (float)System.Convert.ToDouble(e.param3.ToString());
+                        short acc72 = System.Convert.ToInt16(e.param4.ToString());
+                        short cnt72 = System.Convert.ToInt16(e.param5.ToString());
+                        short interlock72 = System.Convert.ToInt16(e.param6.ToString());
+                        result = RobotSdkWrapper.MOVC_P_INTERLOCK(posAssNum72, posTarNum72, speed72, acc72, cnt72, interlock72, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3358,13 +3358,13 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVC_P_ET_INTERLOCK":
-                        short tool111 = System.Convert.ToInt16(e.param1.ToString());
-                        short base1_2 = System.Convert.ToInt16(e.param2.ToString());
-                        float speed111 = (float)System.Convert.ToDouble(e.param3.ToString());
-                        short interlock111 = System.Convert.ToInt16(e.param4.ToString());
-                        short endmode111 = System.Convert.ToInt16(e.param5.ToString());
-                        short num111 = System.Convert.ToInt16(e.param6.ToString());
-                        result = RobotSdkWrapper.MOVC_P_ET_INTERLOCK(tool111, base1_2, speed111, interlock111, endmode111, num111, connectHandler);
+                        short posAssNum73 = System.Convert.ToInt16(e.param1.ToString());
+                        short posTarNum73 = System.Convert.ToInt16(e.param2.ToString());
+                        float speed73 = (float)System.Convert.ToDouble(e.param3.ToString());
+                        short acc73 = System.Convert.ToInt16(e.param4.ToString());
+                        short cnt73 = System.Convert.ToInt16(e.param5.ToString());
+                        short interlock73 = System.Convert.ToInt16(e.param6.ToString());
+                        result = RobotSdkWrapper.MOVC_P_ET_INTERLOCK(posAssNum73, posTarNum73, speed73, acc73, cnt73, interlock73, connectHandler);
                          if (result != 0) // 发送失败
                         {
                             break;
@@ -3373,12 +3373,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "MOVC_P_ET":
-                        short tool1111 = System.Convert.ToInt16(e.param1.ToString());
-                        short base1_3 = System.Convert.ToInt16(e.param2.ToString());
-                        float speed1111 = (float)System.Convert.ToDouble(e.param3.ToString());
-                        short interlock1111 = System.Convert.ToInt16(e.param4.ToString());
-                        short endmode1111 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.MOVC_P_ET(tool1111, base1_3, speed1111, interlock1111, endmode1111, connectHandler);
+                        short posAssNum74 = System.Convert.ToInt16(e.param1.ToString());
+                        short posTarNum74 = System.Convert.ToInt16(e.param2.ToString());
+                        float speed74 = (float)System.Convert.ToDouble(e.param3.ToString());
+                        short acc74 = System.Convert.ToInt16(e.param4.ToString());
+                        short cnt74 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.MOVC_P_ET(posAssNum74, posTarNum74, speed74, acc74, cnt74, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3392,17 +3392,17 @@ namespace RobotSdkWrapper_Demo
                         string[] array6 = e.param3.ToString().Split(' ');
                         string[] array7 = e.param4.ToString().Split(' ');
                         float[] data44 = new float[6] { float.Parse(array4[0]), float.Parse(array4[1]), float.Parse(array4[2]), float.Parse(array4[3]), float.Parse(array4[4]), float.Parse(array4[5]) };
-                        float[] rpy5 = new float[6] { float.Parse(array5[0]), float.Parse(array5[1]), float.Parse(array5[2]), float.Parse(array5[3]), float.Parse(array5[4]), float.Parse(array5[5]) };
+                        float[] exAxis5 = new float[6] { float.Parse(array5[0]), float.Parse(array5[1]), float.Parse(array5[2]), float.Parse(array5[3]), float.Parse(array5[4]), float.Parse(array5[5]) };
                         float[] rpy6 = new float[6] { float.Parse(array6[0]), float.Parse(array6[1]), float.Parse(array6[2]), float.Parse(array6[3]), float.Parse(array6[4]), float.Parse(array6[5]) };
-                        float[] rpyData7 = new float[6] { float.Parse(array7[0]), float.Parse(array7[1]), float.Parse(array7[2]), float.Parse(array7[3]), float.Parse(array7[4]), float.Parse(array7[5]) };
+                        float[] exAxis7 = new float[6] { float.Parse(array7[0]), float.Parse(array7[1]), float.Parse(array7[2]), float.Parse(array7[3]), float.Parse(array7[4]), float.Parse(array7[5]) };
                         // int.Parse then a cast to short does not range-check in the default
                         // unchecked context: 40000 becomes -25536. Convert.ToInt16, used
                         // elsewhere, throws instead.
-                        short tool2 = (short)(int.Parse(e.param5.ToString()));
-                        short base2 = (short)(int.Parse(e.param6.ToString()));
-                        float speer = (float)System.Convert.ToDouble(e.param7.ToString());
-                        short int1 = (short)(int.Parse(e.param8.ToString()));
-                        short int2 = (short)(int.Parse(e.param9.ToString()));
+                        short toolNo22 = (short)(int.Parse(e.param5.ToString()));
+                        short userNo22 = (short)(int.Parse(e.param6.ToString()));
+                        float speed22 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        short acc22 = (short)(int.Parse(e.param8.ToString()));
+                        short cnt22 = (short)(int.Parse(e.param9.ToString()));
                         RobotSdkWrapperMethods.ROB_POS_RPY input2 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         RobotSdkWrapperMethods.ROB_POS_RPY input3 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         input2.rx = data44[3]; 
@@ -3413,7 +3413,7 @@ namespace RobotSdkWrapper_Demo
                         input2.pz = data44[2]; 
                         // exAxis takes the whole second six-value array, so the position struct
                         // and the external axes come from separate fields.
-                        input2.exAxis = rpy5;
+                        input2.exAxis = exAxis5;
 
                         input3.rx = rpy6[3]; 
                         input3.ry = rpy6[4]; 
@@ -3422,9 +3422,9 @@ namespace RobotSdkWrapper_Demo
                         input3.py = rpy6[1]; 
                         input3.pz = rpy6[2]; 
                         // The second point's external axes come from param4.
-                        input3.exAxis = rpyData7;
+                        input3.exAxis = exAxis7;
 
-                        result = RobotSdkWrapper.MOVC_RPY(ref input2, ref input3, tool2, base2, speer, int1, int2, connectHandler);
+                        result = RobotSdkWrapper.MOVC_RPY(ref input2, ref input3, toolNo22, userNo22, speed22, acc22, cnt22, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3438,15 +3438,15 @@ namespace RobotSdkWrapper_Demo
                         string[] array61 = e.param3.ToString().Split(' ');
                         string[] array71 = e.param4.ToString().Split(' ');
                         float[] data41 = new float[6] { float.Parse(array51[0]), float.Parse(array51[1]), float.Parse(array51[2]), float.Parse(array51[3]), float.Parse(array51[4]), float.Parse(array51[5]) };
-                        float[] rpy51 = new float[6] { float.Parse(array52[0]), float.Parse(array52[1]), float.Parse(array52[2]), float.Parse(array52[3]), float.Parse(array52[4]), float.Parse(array52[5]) };
+                        float[] exAxis51 = new float[6] { float.Parse(array52[0]), float.Parse(array52[1]), float.Parse(array52[2]), float.Parse(array52[3]), float.Parse(array52[4]), float.Parse(array52[5]) };
                         float[] rpy61 = new float[6] { float.Parse(array61[0]), float.Parse(array61[1]), float.Parse(array61[2]), float.Parse(array61[3]), float.Parse(array61[4]), float.Parse(array61[5]) };
-                        float[] rpyData71 = new float[6] { float.Parse(array71[0]), float.Parse(array71[1]), float.Parse(array71[2]), float.Parse(array71[3]), float.Parse(array71[4]), float.Parse(array71[5]) };
-                        short tool22 = (short)(int.Parse(e.param5.ToString()));
-                        short base11 = (short)(int.Parse(e.param6.ToString()));
-                        float speer11 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        short int11 = (short)(int.Parse(e.param8.ToString()));
-                        short int21 = (short)(int.Parse(e.param9.ToString()));
-                        short int31 = (short)(int.Parse(e.param10.ToString()));
+                        float[] exAxis71 = new float[6] { float.Parse(array71[0]), float.Parse(array71[1]), float.Parse(array71[2]), float.Parse(array71[3]), float.Parse(array71[4]), float.Parse(array71[5]) };
+                        short toolNo23 = (short)(int.Parse(e.param5.ToString()));
+                        short userNo23 = (short)(int.Parse(e.param6.ToString()));
+                        float speed23 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        short acc23 = (short)(int.Parse(e.param8.ToString()));
+                        short cnt23 = (short)(int.Parse(e.param9.ToString()));
+                        short interlock23 = (short)(int.Parse(e.param10.ToString()));
                         RobotSdkWrapperMethods.ROB_POS_RPY input22 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         RobotSdkWrapperMethods.ROB_POS_RPY input31 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         input22.rx = data41[3];
@@ -3455,7 +3455,7 @@ namespace RobotSdkWrapper_Demo
                         input22.px = data41[0];
                         input22.py = data41[1];
                         input22.pz = data41[2];
-                        input22.exAxis = rpy51;
+                        input22.exAxis = exAxis51;
 
                         input31.rx = rpy61[3];
                         input31.ry = rpy61[4];
@@ -3463,11 +3463,11 @@ namespace RobotSdkWrapper_Demo
                         input31.px = rpy61[0];
                         input31.py = rpy61[1];
                         input31.pz = rpy61[2];
-                        input31.exAxis = rpyData71;
+                        input31.exAxis = exAxis71;
 
                         // Adds a sixth short, taken from param10, to the non-interlock argument
                         // list.
-                        result = RobotSdkWrapper.MOVC_RPY_INTERLOCK(ref input22, ref input31, tool22, base11, speer11, int11, int21,int31, connectHandler);
+                        result = RobotSdkWrapper.MOVC_RPY_INTERLOCK(ref input22, ref input31, toolNo23, userNo23, speed23, acc23, cnt23,interlock23, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3481,15 +3481,15 @@ namespace RobotSdkWrapper_Demo
                         string[] array63 = e.param3.ToString().Split(' ');
                         string[] array73 = e.param4.ToString().Split(' ');
                         float[] data43 = new float[6] { float.Parse(array53[0]), float.Parse(array53[1]), float.Parse(array53[2]), float.Parse(array53[3]), float.Parse(array53[4]), float.Parse(array53[5]) };
-                        float[] rpy53 = new float[6] { float.Parse(array54[0]), float.Parse(array54[1]), float.Parse(array54[2]), float.Parse(array54[3]), float.Parse(array54[4]), float.Parse(array54[5]) };
+                        float[] exAxis53 = new float[6] { float.Parse(array54[0]), float.Parse(array54[1]), float.Parse(array54[2]), float.Parse(array54[3]), float.Parse(array54[4]), float.Parse(array54[5]) };
                         float[] rpy63 = new float[6] { float.Parse(array63[0]), float.Parse(array63[1]), float.Parse(array63[2]), float.Parse(array63[3]), float.Parse(array63[4]), float.Parse(array63[5]) };
-                        float[] rpyData73 = new float[6] { float.Parse(array73[0]), float.Parse(array73[1]), float.Parse(array73[2]), float.Parse(array73[3]), float.Parse(array73[4]), float.Parse(array73[5]) };
-                        short tool23 = (short)(int.Parse(e.param5.ToString()));
-                        short base13 = (short)(int.Parse(e.param6.ToString()));
-                        float speer13 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        short int13 = (short)(int.Parse(e.param8.ToString()));
-                        short int23 = (short)(int.Parse(e.param9.ToString()));
-                        short int33 = (short)(int.Parse(e.param10.ToString()));
+                        float[] exAxis73 = new float[6] { float.Parse(array73[0]), float.Parse(array73[1]), float.Parse(array73[2]), float.Parse(array73[3]), float.Parse(array73[4]), float.Parse(array73[5]) };
+                        short toolNo24 = (short)(int.Parse(e.param5.ToString()));
+                        short userNo24 = (short)(int.Parse(e.param6.ToString()));
+                        float speed24 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        short acc24 = (short)(int.Parse(e.param8.ToString()));
+                        short cnt24 = (short)(int.Parse(e.param9.ToString()));
+                        short interlock24 = (short)(int.Parse(e.param10.ToString()));
                         RobotSdkWrapperMethods.ROB_POS_RPY input23 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         RobotSdkWrapperMethods.ROB_POS_RPY input33 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         input23.rx = data43[3];
@@ -3498,7 +3498,7 @@ namespace RobotSdkWrapper_Demo
                         input23.px = data43[0];
                         input23.py = data43[1];
                         input23.pz = data43[2];
-                        input23.exAxis = rpy53;
+                        input23.exAxis = exAxis53;
 
                         input33.rx = rpy63[3];
                         input33.ry = rpy63[4];
@@ -3506,9 +3506,9 @@ namespace RobotSdkWrapper_Demo
                         input33.px = rpy63[0];
                         input33.py = rpy63[1];
                         input33.pz = rpy63[2];
-                        input33.exAxis = rpyData73;
+                        input33.exAxis = exAxis73;
 
-                        result = RobotSdkWrapper.MOVC_RPY_ET_INTERLOCK(ref input23, ref input33, tool23, base13, speer13, int13, int23, int33, connectHandler);
+                        result = RobotSdkWrapper.MOVC_RPY_ET_INTERLOCK(ref input23, ref input33, toolNo24, userNo24, speed24, acc24, cnt24, interlock24, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3522,14 +3522,14 @@ namespace RobotSdkWrapper_Demo
                         string[] array65 = e.param3.ToString().Split(' ');
                         string[] array75 = e.param4.ToString().Split(' ');
                         float[] data45 = new float[6] { float.Parse(array55[0]), float.Parse(array55[1]), float.Parse(array55[2]), float.Parse(array55[3]), float.Parse(array55[4]), float.Parse(array55[5]) };
-                        float[] rpy55 = new float[6] { float.Parse(array56[0]), float.Parse(array56[1]), float.Parse(array56[2]), float.Parse(array56[3]), float.Parse(array56[4]), float.Parse(array56[5]) };
+                        float[] exAxis55 = new float[6] { float.Parse(array56[0]), float.Parse(array56[1]), float.Parse(array56[2]), float.Parse(array56[3]), float.Parse(array56[4]), float.Parse(array56[5]) };
                         float[] rpy65 = new float[6] { float.Parse(array65[0]), float.Parse(array65[1]), float.Parse(array65[2]), float.Parse(array65[3]), float.Parse(array65[4]), float.Parse(array65[5]) };
-                        float[] rpyData75 = new float[6] { float.Parse(array75[0]), float.Parse(array75[1]), float.Parse(array75[2]), float.Parse(array75[3]), float.Parse(array75[4]), float.Parse(array75[5]) };
-                        short tool25 = (short)(int.Parse(e.param5.ToString()));
-                        short base15 = (short)(int.Parse(e.param6.ToString()));
-                        float speer15 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        short int15 = (short)(int.Parse(e.param8.ToString()));
-                        short int25 = (short)(int.Parse(e.param9.ToString()));
+                        float[] exAxis75 = new float[6] { float.Parse(array75[0]), float.Parse(array75[1]), float.Parse(array75[2]), float.Parse(array75[3]), float.Parse(array75[4]), float.Parse(array75[5]) };
+                        short toolNo25 = (short)(int.Parse(e.param5.ToString()));
+                        short userNo25 = (short)(int.Parse(e.param6.ToString()));
+                        float speed25 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        short acc25 = (short)(int.Parse(e.param8.ToString()));
+                        short cnt25 = (short)(int.Parse(e.param9.ToString()));
                         RobotSdkWrapperMethods.ROB_POS_RPY input25 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         RobotSdkWrapperMethods.ROB_POS_RPY input35 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         input25.rx = data45[3]; 
@@ -3538,7 +3538,7 @@ namespace RobotSdkWrapper_Demo
                         input25.px = data45[0]; 
                         input25.py = data45[1]; 
                         input25.pz = data45[2]; 
-                        input25.exAxis = rpy55;
+                        input25.exAxis = exAxis55;
 
                         input35.rx = rpy65[3]; 
                         input35.ry = rpy65[4]; 
@@ -3546,9 +3546,9 @@ namespace RobotSdkWrapper_Demo
                         input35.px = rpy65[0]; 
                         input35.py = rpy65[1]; 
                         input35.pz = rpy65[2]; 
-                        input35.exAxis = rpyData75;
+                        input35.exAxis = exAxis75;
 
-                        result = RobotSdkWrapper.MOVC_RPY_ET(ref input25, ref input35, tool25, base15, speer15, int15, int25, connectHandler);
+                        result = RobotSdkWrapper.MOVC_RPY_ET(ref input25, ref input35, toolNo25, userNo25, speed25, acc25, cnt25, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
