@@ -1121,8 +1121,8 @@ namespace RobotSdkWrapper_Demo
                     case "TRACKON_ARC":
                         // Convert.ToInt16 rejects values outside the short range with
                         // OverflowException.
-                        short am1 = System.Convert.ToInt16(e.param1.ToString());
-                        result = RobotSdkWrapper.TRACKON_ARC(am1, connectHandler);
+                        short trackFileNum1 = System.Convert.ToInt16(e.param1.ToString());
+                        result = RobotSdkWrapper.TRACKON_ARC(trackFileNum1, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1131,12 +1131,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "TRACKON_LASER_ABSOLUTE":
-                        short x1 = System.Convert.ToInt16(e.param1.ToString());
+                        short trackFileNum2 = System.Convert.ToInt16(e.param1.ToString());
                         // Convert.ToSingle parses with the current culture, so the decimal
                         // separator depends on regional settings.
-                        float cx1 = System.Convert.ToSingle(e.param2.ToString());
-                        float cy1 = System.Convert.ToSingle(e.param3.ToString());
-                        result = RobotSdkWrapper.TRACKON_LASER_ABSOLUTE(x1, cx1, cy1, connectHandler);
+                        float offY2 = System.Convert.ToSingle(e.param2.ToString());
+                        float offZ2 = System.Convert.ToSingle(e.param3.ToString());
+                        result = RobotSdkWrapper.TRACKON_LASER_ABSOLUTE(trackFileNum2, offY2, offZ2, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1145,12 +1145,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "TRACKON_LASER_RELATIVE":
-                        short x2 = System.Convert.ToInt16(e.param1.ToString());
-                        float cx2 = System.Convert.ToSingle(e.param2.ToString());
-                        float cy2 = System.Convert.ToSingle(e.param3.ToString());
-                        short startPosRecord1 = System.Convert.ToInt16(e.param4.ToString());
-                        short endPosRecord1 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.TRACKON_LASER_RELATIVE(x2, cx2, cy2, startPosRecord1, endPosRecord1, connectHandler);
+                        short trackFileNum3 = System.Convert.ToInt16(e.param1.ToString());
+                        float offY3 = System.Convert.ToSingle(e.param2.ToString());
+                        float offZ3 = System.Convert.ToSingle(e.param3.ToString());
+                        short posNum3 = System.Convert.ToInt16(e.param4.ToString());
+                        short mode3 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.TRACKON_LASER_RELATIVE(trackFileNum3, offY3, offZ3, posNum3, mode3, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1159,10 +1159,10 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "TRACKON_ARC_LASER_ABSOLUTE":
-                        short x3 = System.Convert.ToInt16(e.param1.ToString());
-                        float cx3 = System.Convert.ToSingle(e.param2.ToString());
-                        float cy3 = System.Convert.ToSingle(e.param3.ToString());
-                        result = RobotSdkWrapper.TRACKON_ARC_LASER_ABSOLUTE(x3, cx3, cy3, connectHandler);
+                        short trackFileNum4 = System.Convert.ToInt16(e.param1.ToString());
+                        float offY4 = System.Convert.ToSingle(e.param2.ToString());
+                        float offZ4 = System.Convert.ToSingle(e.param3.ToString());
+                        result = RobotSdkWrapper.TRACKON_ARC_LASER_ABSOLUTE(trackFileNum4, offY4, offZ4, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1171,12 +1171,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "TRACKON_ARC_LASER_RELATIVE":
-                        short x4 = System.Convert.ToInt16(e.param1.ToString());
-                        float cx4 = System.Convert.ToSingle(e.param2.ToString());
-                        float cy4 = System.Convert.ToSingle(e.param3.ToString());
-                        short startPosRecord2 = System.Convert.ToInt16(e.param4.ToString());
-                        short endPosRecord2 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.TRACKON_ARC_LASER_RELATIVE(x4, cx4, cy4, startPosRecord2, endPosRecord2, connectHandler);
+                        short trackFileNum5 = System.Convert.ToInt16(e.param1.ToString());
+                        float offY5 = System.Convert.ToSingle(e.param2.ToString());
+                        float offZ5 = System.Convert.ToSingle(e.param3.ToString());
+                        short posNum5 = System.Convert.ToInt16(e.param4.ToString());
+                        short mode5 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.TRACKON_ARC_LASER_RELATIVE(trackFileNum5, offY5, offZ5, posNum5, mode5, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1212,9 +1212,9 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "AMENDON":
-                        short shiftRecord = System.Convert.ToInt16(e.param1.ToString());
-                        short shiftFlag = System.Convert.ToInt16(e.param2.ToString());
-                        result = RobotSdkWrapper.AMENDON(shiftRecord, shiftFlag, connectHandler);
+                        short coordType = System.Convert.ToInt16(e.param1.ToString());
+                        short amendType = System.Convert.ToInt16(e.param2.ToString());
+                        result = RobotSdkWrapper.AMENDON(coordType, amendType, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1829,11 +1829,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCL_P":
-                        short id5_4 = System.Convert.ToInt16(e.param1.ToString());
-                        float f5_4_1 = System.Convert.ToSingle(e.param2.ToString());
-                        short i5_4_2 = System.Convert.ToInt16(e.param3.ToString());
-                        short i5_4_3 = System.Convert.ToInt16(e.param4.ToString());
-                        result = RobotSdkWrapper.ARCL_P(id5_4, f5_4_1, i5_4_2, i5_4_3, connectHandler);
+                        short posNum5_4 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed5_4 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc5_4 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt5_4 = System.Convert.ToInt16(e.param4.ToString());
+                        result = RobotSdkWrapper.ARCL_P(posNum5_4, speed5_4, acc5_4, cnt5_4, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1842,11 +1842,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCJ_P":
-                        short id5_5 = System.Convert.ToInt16(e.param1.ToString());
-                        float f5_5_1 = System.Convert.ToSingle(e.param2.ToString());
-                        short i5_5_2 = System.Convert.ToInt16(e.param3.ToString());
-                        short i5_5_3 = System.Convert.ToInt16(e.param4.ToString());
-                        result = RobotSdkWrapper.ARCJ_P(id5_5, f5_5_1, i5_5_2, i5_5_3, connectHandler);
+                        short posNum5_5 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed5_5 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc5_5 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt5_5 = System.Convert.ToInt16(e.param4.ToString());
+                        result = RobotSdkWrapper.ARCJ_P(posNum5_5, speed5_5, acc5_5, cnt5_5, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1855,9 +1855,9 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCON":
-                        short id5_6 = System.Convert.ToInt16(e.param1.ToString());
-                        short i5_6_2 = System.Convert.ToInt16(e.param2.ToString());
-                        result = RobotSdkWrapper.ARCON(id5_6, i5_6_2, connectHandler);
+                        short arcOnFileNum5_6 = System.Convert.ToInt16(e.param1.ToString());
+                        short weldFileNum5_6 = System.Convert.ToInt16(e.param2.ToString());
+                        result = RobotSdkWrapper.ARCON(arcOnFileNum5_6, weldFileNum5_6, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1866,8 +1866,8 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCOFF":
-                        short id5_7 = System.Convert.ToInt16(e.param1.ToString());
-                        result = RobotSdkWrapper.ARCOFF(id5_7, connectHandler);
+                        short arcOffFileNum5_7 = System.Convert.ToInt16(e.param1.ToString());
+                        result = RobotSdkWrapper.ARCOFF(arcOffFileNum5_7, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1876,8 +1876,8 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WREFP":
-                        short id5_8 = System.Convert.ToInt16(e.param1.ToString());
-                        result = RobotSdkWrapper.WREFP(id5_8, connectHandler);
+                        short type5_8 = System.Convert.ToInt16(e.param1.ToString());
+                        result = RobotSdkWrapper.WREFP(type5_8, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1886,8 +1886,8 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WAVEREF":
-                        short id5_13 = System.Convert.ToInt16(e.param1.ToString());
-                        result = RobotSdkWrapper.WAVEREF(id5_13, connectHandler);
+                        short type5_13 = System.Convert.ToInt16(e.param1.ToString());
+                        result = RobotSdkWrapper.WAVEREF(type5_13, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1896,8 +1896,8 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WAVEON":
-                        short id5_14 = System.Convert.ToInt16(e.param1.ToString());
-                        result = RobotSdkWrapper.WAVEON(id5_14, connectHandler);
+                        short weaveFileNum5_14 = System.Convert.ToInt16(e.param1.ToString());
+                        result = RobotSdkWrapper.WAVEON(weaveFileNum5_14, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1906,11 +1906,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WAVEON_SIN":
-                        float f5_14_1 = System.Convert.ToSingle(e.param1.ToString());
-                        float f5_14_2 = System.Convert.ToSingle(e.param2.ToString());
-                        float f5_14_3 = System.Convert.ToSingle(e.param3.ToString());
-                        float f5_14_4 = System.Convert.ToSingle(e.param4.ToString());
-                        result = RobotSdkWrapper.WAVEON_SIN(f5_14_1, f5_14_2, f5_14_3, f5_14_4, connectHandler);
+                        float frequency5_14 = System.Convert.ToSingle(e.param1.ToString());
+                        float amplitude5_14 = System.Convert.ToSingle(e.param2.ToString());
+                        float leftTime5_14 = System.Convert.ToSingle(e.param3.ToString());
+                        float rightTime5_14 = System.Convert.ToSingle(e.param4.ToString());
+                        result = RobotSdkWrapper.WAVEON_SIN(frequency5_14, amplitude5_14, leftTime5_14, rightTime5_14, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1919,11 +1919,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WAVEON_MOON":
-                        float f5_15_1 = System.Convert.ToSingle(e.param1.ToString());
-                        float f5_15_2 = System.Convert.ToSingle(e.param2.ToString());
-                        float f5_15_3 = System.Convert.ToSingle(e.param3.ToString());
-                        float f5_15_4 = System.Convert.ToSingle(e.param4.ToString());
-                        result = RobotSdkWrapper.WAVEON_MOON(f5_15_1, f5_15_2, f5_15_3, f5_15_4, connectHandler);
+                        float frequency5_15 = System.Convert.ToSingle(e.param1.ToString());
+                        float amplitude5_15 = System.Convert.ToSingle(e.param2.ToString());
+                        float leftTime5_15 = System.Convert.ToSingle(e.param3.ToString());
+                        float rightTime5_15 = System.Convert.ToSingle(e.param4.ToString());
+                        result = RobotSdkWrapper.WAVEON_MOON(frequency5_15, amplitude5_15, leftTime5_15, rightTime5_15, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1932,11 +1932,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WAVEON_ANGLE":
-                        float f5_16_1 = System.Convert.ToSingle(e.param1.ToString());
-                        float f5_16_2 = System.Convert.ToSingle(e.param2.ToString());
-                        float f5_16_3 = System.Convert.ToSingle(e.param3.ToString());
-                        float f5_16_4 = System.Convert.ToSingle(e.param4.ToString());
-                        result = RobotSdkWrapper.WAVEON_ANGLE(f5_16_1, f5_16_2, f5_16_3, f5_16_4, connectHandler);
+                        float frequency5_16 = System.Convert.ToSingle(e.param1.ToString());
+                        float amplitude5_16 = System.Convert.ToSingle(e.param2.ToString());
+                        float leftTime5_16 = System.Convert.ToSingle(e.param3.ToString());
+                        float rightTime5_16 = System.Convert.ToSingle(e.param4.ToString());
+                        result = RobotSdkWrapper.WAVEON_ANGLE(frequency5_16, amplitude5_16, leftTime5_16, rightTime5_16, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1945,11 +1945,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WAVEON_L":
-                        float f5_17_1 = System.Convert.ToSingle(e.param1.ToString());
-                        float f5_17_2 = System.Convert.ToSingle(e.param2.ToString());
-                        float f5_17_3 = System.Convert.ToSingle(e.param3.ToString());
-                        float f5_17_4 = System.Convert.ToSingle(e.param4.ToString());
-                        result = RobotSdkWrapper.WAVEON_L(f5_17_1, f5_17_2, f5_17_3, f5_17_4, connectHandler);
+                        float frequency5_17 = System.Convert.ToSingle(e.param1.ToString());
+                        float amplitude5_17 = System.Convert.ToSingle(e.param2.ToString());
+                        float leftTime5_17 = System.Convert.ToSingle(e.param3.ToString());
+                        float rightTime5_17 = System.Convert.ToSingle(e.param4.ToString());
+                        result = RobotSdkWrapper.WAVEON_L(frequency5_17, amplitude5_17, leftTime5_17, rightTime5_17, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1958,11 +1958,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WAVEON_CIRCLE":
-                        float f5_18_1 = System.Convert.ToSingle(e.param1.ToString());
-                        float f5_18_2 = System.Convert.ToSingle(e.param2.ToString());
-                        float f5_18_3 = System.Convert.ToSingle(e.param3.ToString());
+                        float frequency5_18 = System.Convert.ToSingle(e.param1.ToString());
+                        float amplitude5_18 = System.Convert.ToSingle(e.param2.ToString());
+                        float radius5_18 = System.Convert.ToSingle(e.param3.ToString());
 
-                        result = RobotSdkWrapper.WAVEON_CIRCLE(f5_18_1, f5_18_2, f5_18_3, connectHandler);
+                        result = RobotSdkWrapper.WAVEON_CIRCLE(frequency5_18, amplitude5_18, radius5_18, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1971,11 +1971,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "WAVEON_8":
-                        float f5_19_1 = System.Convert.ToSingle(e.param1.ToString());
-                        float f5_19_2 = System.Convert.ToSingle(e.param2.ToString());
-                        float f5_19_3 = System.Convert.ToSingle(e.param3.ToString());
+                        float frequency5_19 = System.Convert.ToSingle(e.param1.ToString());
+                        float amplitude5_19 = System.Convert.ToSingle(e.param2.ToString());
+                        float radius5_19 = System.Convert.ToSingle(e.param3.ToString());
 
-                        result = RobotSdkWrapper.WAVEON_8(f5_19_1, f5_19_2, f5_19_3, connectHandler);
+                        result = RobotSdkWrapper.WAVEON_8(frequency5_19, amplitude5_19, radius5_19, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -1993,12 +1993,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCC_P":
-                        short id5_20 = System.Convert.ToInt16(e.param1.ToString());
-                        short i5_20_1 = System.Convert.ToInt16(e.param2.ToString());
-                        float f5_20_2 = System.Convert.ToSingle(e.param3.ToString());
-                        short i5_20_3 = System.Convert.ToInt16(e.param4.ToString());
-                        short i5_20_4 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.ARCC_P(id5_20, i5_20_1, f5_20_2, i5_20_3, i5_20_4, connectHandler);
+                        short posAssNum5_20 = System.Convert.ToInt16(e.param1.ToString());
+                        short posTarNum5_20 = System.Convert.ToInt16(e.param2.ToString());
+                        float speed5_20 = System.Convert.ToSingle(e.param3.ToString());
+                        short acc5_20 = System.Convert.ToInt16(e.param4.ToString());
+                        short cnt5_20 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.ARCC_P(posAssNum5_20, posTarNum5_20, speed5_20, acc5_20, cnt5_20, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2237,11 +2237,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCON_UI":
-                        short fildnum1 = System.Convert.ToInt16(e.param1.ToString());
-                        short flag1 = System.Convert.ToInt16(e.param2.ToString());
-                        float wireFeed1 = System.Convert.ToSingle(e.param3.ToString());
+                        short arcOnFileNum1 = System.Convert.ToInt16(e.param1.ToString());
+                        short weldFileNum1 = System.Convert.ToInt16(e.param2.ToString());
+                        float current1 = System.Convert.ToSingle(e.param3.ToString());
                         float voltage1 = System.Convert.ToSingle(e.param4.ToString());
-                        result = RobotSdkWrapper.ARCON_UI(fildnum1, flag1, wireFeed1, voltage1, connectHandler);
+                        result = RobotSdkWrapper.ARCON_UI(arcOnFileNum1, weldFileNum1, current1, voltage1, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2250,11 +2250,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCON_UI2":
-                        short fildnum2 = System.Convert.ToInt16(e.param1.ToString());
-                        short radio2 = System.Convert.ToInt16(e.param2.ToString());
-                        float wireFeed2 = System.Convert.ToSingle(e.param3.ToString());
+                        short arcOnFileNum2 = System.Convert.ToInt16(e.param1.ToString());
+                        short weldFileNum2 = System.Convert.ToInt16(e.param2.ToString());
+                        float current2 = System.Convert.ToSingle(e.param3.ToString());
                         float voltage2 = System.Convert.ToSingle(e.param4.ToString());
-                        result = RobotSdkWrapper.ARCON_UI2(fildnum2, radio2, wireFeed2, voltage2, connectHandler);
+                        result = RobotSdkWrapper.ARCON_UI2(arcOnFileNum2, weldFileNum2, current2, voltage2, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2263,11 +2263,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCOFF_UI":
-                        short fileNum3 = System.Convert.ToInt16(e.param1.ToString());
-                        float pixls3 = System.Convert.ToSingle(e.param2.ToString());
-                        float pixls4 = System.Convert.ToSingle(e.param3.ToString());
-                        float pixls5 = System.Convert.ToSingle(e.param4.ToString());
-                        result = RobotSdkWrapper.ARCOFF_UI(fileNum3, pixls3, pixls4, pixls5, connectHandler);
+                        short arcOffFileNum3 = System.Convert.ToInt16(e.param1.ToString());
+                        float current3 = System.Convert.ToSingle(e.param2.ToString());
+                        float voltage3 = System.Convert.ToSingle(e.param3.ToString());
+                        float time3 = System.Convert.ToSingle(e.param4.ToString());
+                        result = RobotSdkWrapper.ARCOFF_UI(arcOffFileNum3, current3, voltage3, time3, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2276,11 +2276,11 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCOFF_UI2":
-                        short fileNum4 = System.Convert.ToInt16(e.param1.ToString());
-                        float millmeter6 = System.Convert.ToSingle(e.param2.ToString());
-                        float millmeter7 = System.Convert.ToSingle(e.param3.ToString());
-                        float millmeter8 = System.Convert.ToSingle(e.param4.ToString());
-                        result = RobotSdkWrapper.ARCOFF_UI2(fileNum4, millmeter6, millmeter7, millmeter8, connectHandler);
+                        short arcOffFileNum4 = System.Convert.ToInt16(e.param1.ToString());
+                        float current4 = System.Convert.ToSingle(e.param2.ToString());
+                        float voltage4 = System.Convert.ToSingle(e.param3.ToString());
+                        float time4 = System.Convert.ToSingle(e.param4.ToString());
+                        result = RobotSdkWrapper.ARCOFF_UI2(arcOffFileNum4, current4, voltage4, time4, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2289,10 +2289,10 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "PARA_S_UI":
-                        short filedNum9 = System.Convert.ToInt16(e.param1.ToString());
-                        float voltage9 = System.Convert.ToSingle(e.param2.ToString());
-                        float millimeter9 = System.Convert.ToSingle(e.param3.ToString());
-                        result = RobotSdkWrapper.PARA_S_UI(filedNum9, voltage9, millimeter9, connectHandler);
+                        short weldFileNum9 = System.Convert.ToInt16(e.param1.ToString());
+                        float current9 = System.Convert.ToSingle(e.param2.ToString());
+                        float voltage9 = System.Convert.ToSingle(e.param3.ToString());
+                        result = RobotSdkWrapper.PARA_S_UI(weldFileNum9, current9, voltage9, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -2301,10 +2301,10 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "PARA_S_UI2":
-                        short filedNum10 = System.Convert.ToInt16(e.param1.ToString());
-                        float wireFeed10 = System.Convert.ToSingle(e.param2.ToString());
-                        float millimeter10 = System.Convert.ToSingle(e.param3.ToString());
-                        result = RobotSdkWrapper.PARA_S_UI2(filedNum10, wireFeed10, millimeter10, connectHandler);
+                        short weldFileNum10 = System.Convert.ToInt16(e.param1.ToString());
+                        float current10 = System.Convert.ToSingle(e.param2.ToString());
+                        float voltage10 = System.Convert.ToSingle(e.param3.ToString());
+                        result = RobotSdkWrapper.PARA_S_UI2(weldFileNum10, current10, voltage10, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3562,14 +3562,14 @@ namespace RobotSdkWrapper_Demo
                         string[] array48 = e.param3.ToString().Split(' ');
                         string[] array49 = e.param4.ToString().Split(' ');
                         float[] data48 = new float[6] { float.Parse(array46[0]), float.Parse(array46[1]), float.Parse(array46[2]), float.Parse(array46[3]), float.Parse(array46[4]), float.Parse(array46[5]) };
-                        float[] rpy56 = new float[6] { float.Parse(array47[0]), float.Parse(array47[1]), float.Parse(array47[2]), float.Parse(array47[3]), float.Parse(array47[4]), float.Parse(array47[5]) };
+                        float[] exAxis56 = new float[6] { float.Parse(array47[0]), float.Parse(array47[1]), float.Parse(array47[2]), float.Parse(array47[3]), float.Parse(array47[4]), float.Parse(array47[5]) };
                         float[] rpy67 = new float[6] { float.Parse(array48[0]), float.Parse(array48[1]), float.Parse(array48[2]), float.Parse(array48[3]), float.Parse(array48[4]), float.Parse(array48[5]) };
-                        float[] rpyData8 = new float[6] { float.Parse(array49[0]), float.Parse(array49[1]), float.Parse(array49[2]), float.Parse(array49[3]), float.Parse(array49[4]), float.Parse(array49[5]) };
-                        short tool3 = (short)(int.Parse(e.param5.ToString()));
-                        short base11f = (short)(int.Parse(e.param6.ToString()));
-                        float speer1f = (float)System.Convert.ToDouble(e.param7.ToString());
-                        short int12f = (short)(int.Parse(e.param8.ToString()));
-                        short int22f = (short)(int.Parse(e.param9.ToString()));
+                        float[] exAxis8 = new float[6] { float.Parse(array49[0]), float.Parse(array49[1]), float.Parse(array49[2]), float.Parse(array49[3]), float.Parse(array49[4]), float.Parse(array49[5]) };
+                        short toolNo31 = (short)(int.Parse(e.param5.ToString()));
+                        short userNo31 = (short)(int.Parse(e.param6.ToString()));
+                        float speed31 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        short acc31 = (short)(int.Parse(e.param8.ToString()));
+                        short cnt31 = (short)(int.Parse(e.param9.ToString()));
                         RobotSdkWrapperMethods.ROB_POS_RPY input2f = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         RobotSdkWrapperMethods.ROB_POS_RPY input3f = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         input2f.rx = data48[3]; // Rx
@@ -3578,7 +3578,7 @@ namespace RobotSdkWrapper_Demo
                         input2f.px = data48[0]; // Px
                         input2f.py = data48[1]; // Py
                         input2f.pz = data48[2]; // Pz
-                        input2f.exAxis = rpy56;
+                        input2f.exAxis = exAxis56;
 
                         input3f.rx = rpy67[3]; // Rx
                         input3f.ry = rpy67[4]; // Ry
@@ -3586,10 +3586,10 @@ namespace RobotSdkWrapper_Demo
                         input3f.px = rpy67[0]; // Px
                         input3f.py = rpy67[1]; // Py
                         input3f.pz = rpy67[2]; // Pz
-                        input3f.exAxis = rpyData8;
+                        input3f.exAxis = exAxis8;
 
                         // The arc-welding circle takes two full ROB_POS_RPY points by reference.
-                        result = RobotSdkWrapper.ARCC_RPY(ref input2f, ref input3f, tool3, base11f, speer1f, int12f, int22f, connectHandler);
+                        result = RobotSdkWrapper.ARCC_RPY(ref input2f, ref input3f, toolNo31, userNo31, speed31, acc31, cnt31, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3603,15 +3603,15 @@ namespace RobotSdkWrapper_Demo
                         string[] array48_3 = e.param3.ToString().Split(' ');
                         string[] array49_4 = e.param4.ToString().Split(' ');
                         float[] data48_1 = new float[6] { float.Parse(array46_1[0]), float.Parse(array46_1[1]), float.Parse(array46_1[2]), float.Parse(array46_1[3]), float.Parse(array46_1[4]), float.Parse(array46_1[5]) };
-                        float[] rpy56_2 = new float[6] { float.Parse(array47_2[0]), float.Parse(array47_2[1]), float.Parse(array47_2[2]), float.Parse(array47_2[3]), float.Parse(array47_2[4]), float.Parse(array47_2[5]) };
+                        float[] exAxis56_2 = new float[6] { float.Parse(array47_2[0]), float.Parse(array47_2[1]), float.Parse(array47_2[2]), float.Parse(array47_2[3]), float.Parse(array47_2[4]), float.Parse(array47_2[5]) };
                         float[] rpy67_3 = new float[6] { float.Parse(array48_3[0]), float.Parse(array48_3[1]), float.Parse(array48_3[2]), float.Parse(array48_3[3]), float.Parse(array48_3[4]), float.Parse(array48_3[5]) };
-                        float[] rpyData8_4 = new float[6] { float.Parse(array49_4[0]), float.Parse(array49_4[1]), float.Parse(array49_4[2]), float.Parse(array49_4[3]), float.Parse(array49_4[4]), float.Parse(array49_4[5]) };
-                        short tool3_1 = (short)(int.Parse(e.param5.ToString()));
-                        short base11f_2 = (short)(int.Parse(e.param6.ToString()));
-                        float speer1f_3 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        short int12f_4 = (short)(int.Parse(e.param8.ToString()));
-                        short int22f_5 = (short)(int.Parse(e.param9.ToString()));
-                        short int23f_5 = (short)(int.Parse(e.param10.ToString()));
+                        float[] exAxis8_4 = new float[6] { float.Parse(array49_4[0]), float.Parse(array49_4[1]), float.Parse(array49_4[2]), float.Parse(array49_4[3]), float.Parse(array49_4[4]), float.Parse(array49_4[5]) };
+                        short toolNo32 = (short)(int.Parse(e.param5.ToString()));
+                        short userNo32 = (short)(int.Parse(e.param6.ToString()));
+                        float speed32 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        short acc32 = (short)(int.Parse(e.param8.ToString()));
+                        short cnt32 = (short)(int.Parse(e.param9.ToString()));
+                        short coord32 = (short)(int.Parse(e.param10.ToString()));
                         RobotSdkWrapperMethods.ROB_POS_RPY input2f_2 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         RobotSdkWrapperMethods.ROB_POS_RPY input3f_3 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         input2f_2.rx = data48_1[3]; // Rx
@@ -3620,7 +3620,7 @@ namespace RobotSdkWrapper_Demo
                         input2f_2.px = data48_1[0]; // Px
                         input2f_2.py = data48_1[1]; // Py
                         input2f_2.pz = data48_1[2]; // Pz
-                        input2f_2.exAxis = rpy56_2;
+                        input2f_2.exAxis = exAxis56_2;
 
                         input3f_3.rx = rpy67_3[3]; // Rx
                         input3f_3.ry = rpy67_3[4]; // Ry
@@ -3628,9 +3628,9 @@ namespace RobotSdkWrapper_Demo
                         input3f_3.px = rpy67_3[0]; // Px
                         input3f_3.py = rpy67_3[1]; // Py
                         input3f_3.pz = rpy67_3[2]; // Pz
-                        input3f_3.exAxis = rpyData8_4;
+                        input3f_3.exAxis = exAxis8_4;
 
-                        result = RobotSdkWrapper.ARCC_RPY_COORD(ref input2f_2, ref input3f_3, tool3_1, base11f_2, speer1f_3, int12f_4, int22f_5, int23f_5, connectHandler);
+                        result = RobotSdkWrapper.ARCC_RPY_COORD(ref input2f_2, ref input3f_3, toolNo32, userNo32, speed32, acc32, cnt32, coord32, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3645,16 +3645,16 @@ namespace RobotSdkWrapper_Demo
                         string[] array48_3_3 = e.param3.ToString().Split(' ');
                         string[] array49_4_4 = e.param4.ToString().Split(' ');
                         float[] data48_1_1 = new float[6] { float.Parse(array46_1_1[0]), float.Parse(array46_1_1[1]), float.Parse(array46_1_1[2]), float.Parse(array46_1_1[3]), float.Parse(array46_1_1[4]), float.Parse(array46_1_1[5]) };
-                        float[] rpy56_2_2 = new float[6] { float.Parse(array47_2_2[0]), float.Parse(array47_2_2[1]), float.Parse(array47_2_2[2]), float.Parse(array47_2_2[3]), float.Parse(array47_2_2[4]), float.Parse(array47_2_2[5]) };
+                        float[] exAxis56_2_2 = new float[6] { float.Parse(array47_2_2[0]), float.Parse(array47_2_2[1]), float.Parse(array47_2_2[2]), float.Parse(array47_2_2[3]), float.Parse(array47_2_2[4]), float.Parse(array47_2_2[5]) };
                         float[] rpy67_3_3 = new float[6] { float.Parse(array48_3_3[0]), float.Parse(array48_3_3[1]), float.Parse(array48_3_3[2]), float.Parse(array48_3_3[3]), float.Parse(array48_3_3[4]), float.Parse(array48_3_3[5]) };
-                        float[] rpyData8_4_4 = new float[6] { float.Parse(array49_4_4[0]), float.Parse(array49_4_4[1]), float.Parse(array49_4_4[2]), float.Parse(array49_4_4[3]), float.Parse(array49_4_4[4]), float.Parse(array49_4_4[5]) };
-                        short tool3_1_1 = (short)(int.Parse(e.param5.ToString()));
-                        short base11f_2_2 = (short)(int.Parse(e.param6.ToString()));
-                        float speer1f_3_3 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        short int12f_4_4 = (short)(int.Parse(e.param8.ToString()));
-                        short int22f_5_5 = (short)(int.Parse(e.param9.ToString()));
-                        short int23f_5_5 = (short)(int.Parse(e.param10.ToString()));
-                        short int23f_6_6 = (short)(int.Parse(e.param11.ToString()));
+                        float[] exAxis8_4_4 = new float[6] { float.Parse(array49_4_4[0]), float.Parse(array49_4_4[1]), float.Parse(array49_4_4[2]), float.Parse(array49_4_4[3]), float.Parse(array49_4_4[4]), float.Parse(array49_4_4[5]) };
+                        short toolNo33 = (short)(int.Parse(e.param5.ToString()));
+                        short userNo33 = (short)(int.Parse(e.param6.ToString()));
+                        float speed33 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        short acc33 = (short)(int.Parse(e.param8.ToString()));
+                        short cnt33 = (short)(int.Parse(e.param9.ToString()));
+                        short coord33 = (short)(int.Parse(e.param10.ToString()));
+                        short interlock33 = (short)(int.Parse(e.param11.ToString()));
                         RobotSdkWrapperMethods.ROB_POS_RPY input2f_2_2 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         RobotSdkWrapperMethods.ROB_POS_RPY input3f_3_3 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         input2f_2_2.rx = data48_1_1[3]; // Rx
@@ -3663,7 +3663,7 @@ namespace RobotSdkWrapper_Demo
                         input2f_2_2.px = data48_1_1[0]; // Px
                         input2f_2_2.py = data48_1_1[1]; // Py
                         input2f_2_2.pz = data48_1_1[2]; // Pz
-                        input2f_2_2.exAxis = rpy56_2_2;
+                        input2f_2_2.exAxis = exAxis56_2_2;
 
                         input3f_3_3.rx = rpy67_3_3[3]; // Rx
                         input3f_3_3.ry = rpy67_3_3[4]; // Ry
@@ -3671,10 +3671,10 @@ namespace RobotSdkWrapper_Demo
                         input3f_3_3.px = rpy67_3_3[0]; // Px
                         input3f_3_3.py = rpy67_3_3[1]; // Py
                         input3f_3_3.pz = rpy67_3_3[2]; // Pz
-                        input3f_3_3.exAxis = rpyData8_4_4;
+                        input3f_3_3.exAxis = exAxis8_4_4;
 
                         // Takes the most trailing shorts of the arc calls, up to param11.
-                        result = RobotSdkWrapper.ARCC_RPY_COORD_INTERLOCK(ref input2f_2_2, ref input3f_3_3, tool3_1_1, base11f_2_2, speer1f_3_3, int12f_4_4, int22f_5_5, int23f_5_5, int23f_6_6, connectHandler);
+                        result = RobotSdkWrapper.ARCC_RPY_COORD_INTERLOCK(ref input2f_2_2, ref input3f_3_3, toolNo33, userNo33, speed33, acc33, cnt33, coord33, interlock33, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3688,15 +3688,15 @@ namespace RobotSdkWrapper_Demo
                         string[] array48_0003 = e.param3.ToString().Split(' ');
                         string[] array49_0004 = e.param4.ToString().Split(' ');
                         float[] data48_0001 = new float[6] { float.Parse(array46_0001[0]), float.Parse(array46_0001[1]), float.Parse(array46_0001[2]), float.Parse(array46_0001[3]), float.Parse(array46_0001[4]), float.Parse(array46_0001[5]) };
-                        float[] rpy56_0002 = new float[6] { float.Parse(array47_0002[0]), float.Parse(array47_0002[1]), float.Parse(array47_0002[2]), float.Parse(array47_0002[3]), float.Parse(array47_0002[4]), float.Parse(array47_0002[5]) };
+                        float[] exAxis56_0002 = new float[6] { float.Parse(array47_0002[0]), float.Parse(array47_0002[1]), float.Parse(array47_0002[2]), float.Parse(array47_0002[3]), float.Parse(array47_0002[4]), float.Parse(array47_0002[5]) };
                         float[] rpy67_0003 = new float[6] { float.Parse(array48_0003[0]), float.Parse(array48_0003[1]), float.Parse(array48_0003[2]), float.Parse(array48_0003[3]), float.Parse(array48_0003[4]), float.Parse(array48_0003[5]) };
-                        float[] rpyData8_0004 = new float[6] { float.Parse(array49_0004[0]), float.Parse(array49_0004[1]), float.Parse(array49_0004[2]), float.Parse(array49_0004[3]), float.Parse(array49_0004[4]), float.Parse(array49_0004[5]) };
-                        short tool3_0005 = (short)(int.Parse(e.param5.ToString()));
-                        short base11f_0006 = (short)(int.Parse(e.param6.ToString()));
-                        float speer1f_0007 = (float)System.Convert.ToDouble(e.param7.ToString());
-                        short int12f_0008 = (short)(int.Parse(e.param8.ToString()));
-                        short int22f_0009 = (short)(int.Parse(e.param9.ToString()));
-                        short int23f_0010 = (short)(int.Parse(e.param10.ToString()));
+                        float[] exAxis8_0004 = new float[6] { float.Parse(array49_0004[0]), float.Parse(array49_0004[1]), float.Parse(array49_0004[2]), float.Parse(array49_0004[3]), float.Parse(array49_0004[4]), float.Parse(array49_0004[5]) };
+                        short toolNo34 = (short)(int.Parse(e.param5.ToString()));
+                        short userNo34 = (short)(int.Parse(e.param6.ToString()));
+                        float speed34 = (float)System.Convert.ToDouble(e.param7.ToString());
+                        short acc34 = (short)(int.Parse(e.param8.ToString()));
+                        short cnt34 = (short)(int.Parse(e.param9.ToString()));
+                        short interlock34 = (short)(int.Parse(e.param10.ToString()));
                         RobotSdkWrapperMethods.ROB_POS_RPY input2f_0002 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         RobotSdkWrapperMethods.ROB_POS_RPY input3f_0003 = new RobotSdkWrapperMethods.ROB_POS_RPY();
                         input2f_0002.rx = data48_0001[3]; // Rx
@@ -3705,7 +3705,7 @@ namespace RobotSdkWrapper_Demo
                         input2f_0002.px = data48_0001[0]; // Px
                         input2f_0002.py = data48_0001[1]; // Py
                         input2f_0002.pz = data48_0001[2]; // Pz
-                        input2f_0002.exAxis = rpy56_0002;
+                        input2f_0002.exAxis = exAxis56_0002;
 
                         input3f_0003.rx = rpy67_0003[3]; // Rx
                         input3f_0003.ry = rpy67_0003[4]; // Ry
@@ -3713,9 +3713,9 @@ namespace RobotSdkWrapper_Demo
                         input3f_0003.px = rpy67_0003[0]; // Px
                         input3f_0003.py = rpy67_0003[1]; // Py
                         input3f_0003.pz = rpy67_0003[2]; // Pz
-                        input3f_0003.exAxis = rpyData8_0004;
+                        input3f_0003.exAxis = exAxis8_0004;
 
-                        result = RobotSdkWrapper.ARCC_RPY_INTERLOCK(ref input2f_0002, ref input3f_0003, tool3_0005, base11f_0006, speer1f_0007, int12f_0008, int22f_0009, int23f_0010, connectHandler);
+                        result = RobotSdkWrapper.ARCC_RPY_INTERLOCK(ref input2f_0002, ref input3f_0003, toolNo34, userNo34, speed34, acc34, cnt34, interlock34, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3727,12 +3727,12 @@ namespace RobotSdkWrapper_Demo
                         string[] array4_0003 = e.param1.ToString().Split(' ');
                         string[] array5_0004 = e.param2.ToString().Split(' ');
                         float[] rpy5_3 = new float[6] { float.Parse(array4_0003[0]), float.Parse(array4_0003[1]), float.Parse(array4_0003[2]), float.Parse(array4_0003[3]), float.Parse(array4_0003[4]), float.Parse(array4_0003[5]) };
-                        float[] rpy6_5 = new float[6] { float.Parse(array5_0004[0]), float.Parse(array5_0004[1]), float.Parse(array5_0004[2]), float.Parse(array5_0004[3]), float.Parse(array5_0004[4]), float.Parse(array5_0004[5]) };
-                        short tool2_1 = (short)(int.Parse(e.param3.ToString()));
-                        short base1_4 = (short)(int.Parse(e.param4.ToString()));
-                        float speer1 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short int12 = (short)(int.Parse(e.param6.ToString()));
-                        short int22 = (short)(int.Parse(e.param7.ToString()));
+                        float[] exAxis6_5 = new float[6] { float.Parse(array5_0004[0]), float.Parse(array5_0004[1]), float.Parse(array5_0004[2]), float.Parse(array5_0004[3]), float.Parse(array5_0004[4]), float.Parse(array5_0004[5]) };
+                        short toolNo41 = (short)(int.Parse(e.param3.ToString()));
+                        short userNo41 = (short)(int.Parse(e.param4.ToString()));
+                        float speed41 = (float)System.Convert.ToDouble(e.param5.ToString());
+                        short acc41 = (short)(int.Parse(e.param6.ToString()));
+                        short cnt41 = (short)(int.Parse(e.param7.ToString()));
                         RobotSdkWrapperMethods.RPY input5 = new RobotSdkWrapperMethods.RPY();
                         input5.rx = rpy5_3[3]; // Rx
                         input5.ry = rpy5_3[4]; // Ry
@@ -3742,7 +3742,7 @@ namespace RobotSdkWrapper_Demo
                         input5.pz = rpy5_3[2]; // Pz
                         // Like the RPY motion calls, it takes one RPY plus a reference to the
                         // first external-axis value.
-                        result = RobotSdkWrapper.ARCJ_RPY(ref input5, ref rpy6_5[0], tool2_1, base1_4, speer1, int12, int22, connectHandler);
+                        result = RobotSdkWrapper.ARCJ_RPY(ref input5, ref exAxis6_5[0], toolNo41, userNo41, speed41, acc41, cnt41, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3754,13 +3754,13 @@ namespace RobotSdkWrapper_Demo
                         string[] array4_0034 = e.param1.ToString().Split(' ');
                         string[] array5_0045 = e.param2.ToString().Split(' ');
                         float[] rpy5_04 = new float[6] { float.Parse(array4_0034[0]), float.Parse(array4_0034[1]), float.Parse(array4_0034[2]), float.Parse(array4_0034[3]), float.Parse(array4_0034[4]), float.Parse(array4_0034[5]) };
-                        float[] rpy6_05 = new float[6] { float.Parse(array5_0045[0]), float.Parse(array5_0045[1]), float.Parse(array5_0045[2]), float.Parse(array5_0045[3]), float.Parse(array5_0045[4]), float.Parse(array5_0045[5]) };
-                        short tool2_05 = (short)(int.Parse(e.param3.ToString()));
-                        short base1_06 = (short)(int.Parse(e.param4.ToString()));
-                        float speer1_06 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short int12_07 = (short)(int.Parse(e.param6.ToString()));
-                        short int22_08 = (short)(int.Parse(e.param7.ToString()));
-                        short int22_09 = (short)(int.Parse(e.param8.ToString()));
+                        float[] exAxis6_05 = new float[6] { float.Parse(array5_0045[0]), float.Parse(array5_0045[1]), float.Parse(array5_0045[2]), float.Parse(array5_0045[3]), float.Parse(array5_0045[4]), float.Parse(array5_0045[5]) };
+                        short toolNo42 = (short)(int.Parse(e.param3.ToString()));
+                        short userNo42 = (short)(int.Parse(e.param4.ToString()));
+                        float speed42 = (float)System.Convert.ToDouble(e.param5.ToString());
+                        short acc42 = (short)(int.Parse(e.param6.ToString()));
+                        short cnt42 = (short)(int.Parse(e.param7.ToString()));
+                        short interlock42 = (short)(int.Parse(e.param8.ToString()));
                         RobotSdkWrapperMethods.RPY input5_03 = new RobotSdkWrapperMethods.RPY();
                         input5_03.rx = rpy5_04[3]; // Rx
                         input5_03.ry = rpy5_04[4]; // Ry
@@ -3768,7 +3768,7 @@ namespace RobotSdkWrapper_Demo
                         input5_03.px = rpy5_04[0]; // Px
                         input5_03.py = rpy5_04[1]; // Py
                         input5_03.pz = rpy5_04[2]; // Pz
-                        result = RobotSdkWrapper.ARCJ_RPY_INTERLOCK(ref input5_03, ref rpy6_05[0], tool2_05, base1_06, speer1_06, int12_07, int22_08, int22_09, connectHandler);
+                        result = RobotSdkWrapper.ARCJ_RPY_INTERLOCK(ref input5_03, ref exAxis6_05[0], toolNo42, userNo42, speed42, acc42, cnt42, interlock42, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3780,12 +3780,12 @@ namespace RobotSdkWrapper_Demo
                         string[] array4_90003 = e.param1.ToString().Split(' ');
                         string[] array5_90004 = e.param2.ToString().Split(' ');
                         float[] rpy5_933 = new float[6] { float.Parse(array4_90003[0]), float.Parse(array4_90003[1]), float.Parse(array4_90003[2]), float.Parse(array4_90003[3]), float.Parse(array4_90003[4]), float.Parse(array4_90003[5]) };
-                        float[] rpy6_955 = new float[6] { float.Parse(array5_90004[0]), float.Parse(array5_90004[1]), float.Parse(array5_90004[2]), float.Parse(array5_90004[3]), float.Parse(array5_90004[4]), float.Parse(array5_90004[5]) };
-                        short tool2_199 = (short)(int.Parse(e.param3.ToString()));
-                        short base1_499 = (short)(int.Parse(e.param4.ToString()));
-                        float speer1_99 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short int12_899 = (short)(int.Parse(e.param6.ToString()));
-                        short int22_999 = (short)(int.Parse(e.param7.ToString()));
+                        float[] exAxis6_955 = new float[6] { float.Parse(array5_90004[0]), float.Parse(array5_90004[1]), float.Parse(array5_90004[2]), float.Parse(array5_90004[3]), float.Parse(array5_90004[4]), float.Parse(array5_90004[5]) };
+                        short toolNo43 = (short)(int.Parse(e.param3.ToString()));
+                        short userNo43 = (short)(int.Parse(e.param4.ToString()));
+                        float speed43 = (float)System.Convert.ToDouble(e.param5.ToString());
+                        short acc43 = (short)(int.Parse(e.param6.ToString()));
+                        short cnt43 = (short)(int.Parse(e.param7.ToString()));
                         RobotSdkWrapperMethods.RPY input9 = new RobotSdkWrapperMethods.RPY();
                         input9.rx = rpy5_933[3]; // Rx
                         input9.ry = rpy5_933[4]; // Ry
@@ -3793,7 +3793,7 @@ namespace RobotSdkWrapper_Demo
                         input9.px = rpy5_933[0]; // Px
                         input9.py = rpy5_933[1]; // Py
                         input9.pz = rpy5_933[2]; // Pz
-                        result = RobotSdkWrapper.ARCL_RPY(ref input9, ref rpy6_955[0], tool2_199, base1_499, speer1_99, int12_899, int22_999, connectHandler);
+                        result = RobotSdkWrapper.ARCL_RPY(ref input9, ref exAxis6_955[0], toolNo43, userNo43, speed43, acc43, cnt43, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3805,13 +3805,13 @@ namespace RobotSdkWrapper_Demo
                         string[] array4_9000 = e.param1.ToString().Split(' ');
                         string[] array5_9000 = e.param2.ToString().Split(' ');
                         float[] rpy5_val = new float[6] { float.Parse(array4_9000[0]), float.Parse(array4_9000[1]), float.Parse(array4_9000[2]), float.Parse(array4_9000[3]), float.Parse(array4_9000[4]), float.Parse(array4_9000[5]) };
-                        float[] rpy6_val = new float[6] { float.Parse(array5_9000[0]), float.Parse(array5_9000[1]), float.Parse(array5_9000[2]), float.Parse(array5_9000[3]), float.Parse(array5_9000[4]), float.Parse(array5_9000[5]) };
-                        short tool2_aa = (short)(int.Parse(e.param3.ToString()));
-                        short base1_bb = (short)(int.Parse(e.param4.ToString()));
-                        float speer1_dd  = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short int12_cc = (short)(int.Parse(e.param6.ToString()));
-                        short int22_jj = (short)(int.Parse(e.param7.ToString()));
-                        short int22_zz = (short)(int.Parse(e.param8.ToString()));
+                        float[] exAxis6_val = new float[6] { float.Parse(array5_9000[0]), float.Parse(array5_9000[1]), float.Parse(array5_9000[2]), float.Parse(array5_9000[3]), float.Parse(array5_9000[4]), float.Parse(array5_9000[5]) };
+                        short toolNo44 = (short)(int.Parse(e.param3.ToString()));
+                        short userNo44 = (short)(int.Parse(e.param4.ToString()));
+                        float speed44  = (float)System.Convert.ToDouble(e.param5.ToString());
+                        short acc44 = (short)(int.Parse(e.param6.ToString()));
+                        short cnt44 = (short)(int.Parse(e.param7.ToString()));
+                        short interlock44 = (short)(int.Parse(e.param8.ToString()));
                         RobotSdkWrapperMethods.RPY input9_9 = new RobotSdkWrapperMethods.RPY();
                         input9_9.rx = rpy5_val[3]; // Rx
                         input9_9.ry = rpy5_val[4]; // Ry
@@ -3819,7 +3819,7 @@ namespace RobotSdkWrapper_Demo
                         input9_9.px = rpy5_val[0]; // Px
                         input9_9.py = rpy5_val[1]; // Py
                         input9_9.pz = rpy5_val[2]; // Pz
-                        result = RobotSdkWrapper.ARCL_RPY_INTERLOCK(ref input9_9, ref rpy6_val[0], tool2_aa, base1_bb, speer1_dd, int12_cc, int22_jj, int22_zz, connectHandler); 
+                        result = RobotSdkWrapper.ARCL_RPY_INTERLOCK(ref input9_9, ref exAxis6_val[0], toolNo44, userNo44, speed44, acc44, cnt44, interlock44, connectHandler); 
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3831,13 +3831,13 @@ namespace RobotSdkWrapper_Demo
                         string[] array4_9000_1 = e.param1.ToString().Split(' ');
                         string[] array5_9000_1 = e.param2.ToString().Split(' ');
                         float[] rpy5_val_1 = new float[6] { float.Parse(array4_9000_1[0]), float.Parse(array4_9000_1[1]), float.Parse(array4_9000_1[2]), float.Parse(array4_9000_1[3]), float.Parse(array4_9000_1[4]), float.Parse(array4_9000_1[5]) };
-                        float[] rpy6_val_1 = new float[6] { float.Parse(array5_9000_1[0]), float.Parse(array5_9000_1[1]), float.Parse(array5_9000_1[2]), float.Parse(array5_9000_1[3]), float.Parse(array5_9000_1[4]), float.Parse(array5_9000_1[5]) };
-                        short tool2_aa_1 = (short)(int.Parse(e.param3.ToString()));
-                        short base1_bb_1 = (short)(int.Parse(e.param4.ToString()));
-                        float speer1_dd_1 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short int12_cc_1 = (short)(int.Parse(e.param6.ToString()));
-                        short int22_jj_1 = (short)(int.Parse(e.param7.ToString()));
-                        short int22_zz_1 = (short)(int.Parse(e.param8.ToString()));
+                        float[] exAxis6_val_1 = new float[6] { float.Parse(array5_9000_1[0]), float.Parse(array5_9000_1[1]), float.Parse(array5_9000_1[2]), float.Parse(array5_9000_1[3]), float.Parse(array5_9000_1[4]), float.Parse(array5_9000_1[5]) };
+                        short toolNo45 = (short)(int.Parse(e.param3.ToString()));
+                        short userNo45 = (short)(int.Parse(e.param4.ToString()));
+                        float speed45 = (float)System.Convert.ToDouble(e.param5.ToString());
+                        short acc45 = (short)(int.Parse(e.param6.ToString()));
+                        short cnt45 = (short)(int.Parse(e.param7.ToString()));
+                        short coord45 = (short)(int.Parse(e.param8.ToString()));
                         RobotSdkWrapperMethods.RPY input9_9_1 = new RobotSdkWrapperMethods.RPY();
                         input9_9_1.rx = rpy5_val_1[3]; // Rx
                         input9_9_1.ry = rpy5_val_1[4]; // Ry
@@ -3845,7 +3845,7 @@ namespace RobotSdkWrapper_Demo
                         input9_9_1.px = rpy5_val_1[0]; // Px
                         input9_9_1.py = rpy5_val_1[1]; // Py
                         input9_9_1.pz = rpy5_val_1[2]; // Pz
-                        result = RobotSdkWrapper.ARCL_RPY_COORD(ref input9_9_1, ref rpy6_val_1[0], tool2_aa_1, base1_bb_1, speer1_dd_1, int12_cc_1, int22_jj_1, int22_zz_1, connectHandler);
+                        result = RobotSdkWrapper.ARCL_RPY_COORD(ref input9_9_1, ref exAxis6_val_1[0], toolNo45, userNo45, speed45, acc45, cnt45, coord45, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3857,14 +3857,14 @@ namespace RobotSdkWrapper_Demo
                         string[] array4_9000_1_1 = e.param1.ToString().Split(' ');
                         string[] array5_9000_1_1 = e.param2.ToString().Split(' ');
                         float[] rpy5_val_1_1 = new float[6] { float.Parse(array4_9000_1_1[0]), float.Parse(array4_9000_1_1[1]), float.Parse(array4_9000_1_1[2]), float.Parse(array4_9000_1_1[3]), float.Parse(array4_9000_1_1[4]), float.Parse(array4_9000_1_1[5]) };
-                        float[] rpy6_val_1_1 = new float[6] { float.Parse(array5_9000_1_1[0]), float.Parse(array5_9000_1_1[1]), float.Parse(array5_9000_1_1[2]), float.Parse(array5_9000_1_1[3]), float.Parse(array5_9000_1_1[4]), float.Parse(array5_9000_1_1[5]) };
-                        short tool2_aa_1_1 = (short)(int.Parse(e.param3.ToString()));
-                        short base1_bb_1_1 = (short)(int.Parse(e.param4.ToString()));
-                        float speer1_dd_1_1 = (float)System.Convert.ToDouble(e.param5.ToString());
-                        short int12_cc_1_1 = (short)(int.Parse(e.param6.ToString()));
-                        short int22_jj_1_1 = (short)(int.Parse(e.param7.ToString()));
-                        short int22_zz_1_1 = (short)(int.Parse(e.param8.ToString()));
-                        short int22_zz_2 = (short)(int.Parse(e.param9.ToString()));
+                        float[] exAxis6_val_1_1 = new float[6] { float.Parse(array5_9000_1_1[0]), float.Parse(array5_9000_1_1[1]), float.Parse(array5_9000_1_1[2]), float.Parse(array5_9000_1_1[3]), float.Parse(array5_9000_1_1[4]), float.Parse(array5_9000_1_1[5]) };
+                        short toolNo46 = (short)(int.Parse(e.param3.ToString()));
+                        short userNo46 = (short)(int.Parse(e.param4.ToString()));
+                        float speed46 = (float)System.Convert.ToDouble(e.param5.ToString());
+                        short acc46 = (short)(int.Parse(e.param6.ToString()));
+                        short cnt46 = (short)(int.Parse(e.param7.ToString()));
+                        short coord46 = (short)(int.Parse(e.param8.ToString()));
+                        short interlock46 = (short)(int.Parse(e.param9.ToString()));
                         RobotSdkWrapperMethods.RPY input9_9_1_1 = new RobotSdkWrapperMethods.RPY();
                         input9_9_1_1.rx = rpy5_val_1_1[3]; // Rx
                         input9_9_1_1.ry = rpy5_val_1_1[4]; // Ry
@@ -3872,7 +3872,7 @@ namespace RobotSdkWrapper_Demo
                         input9_9_1_1.px = rpy5_val_1_1[0]; // Px
                         input9_9_1_1.py = rpy5_val_1_1[1]; // Py
                         input9_9_1_1.pz = rpy5_val_1_1[2]; // Pz
-                        result = RobotSdkWrapper.ARCL_RPY_COORD_INTERLOCK(ref input9_9_1_1, ref rpy6_val_1_1[0], tool2_aa_1_1, base1_bb_1_1, speer1_dd_1_1, int12_cc_1_1, int22_jj_1_1, int22_zz_1_1, int22_zz_2, connectHandler);
+                        result = RobotSdkWrapper.ARCL_RPY_COORD_INTERLOCK(ref input9_9_1_1, ref exAxis6_val_1_1[0], toolNo46, userNo46, speed46, acc46, cnt46, coord46, interlock46, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3881,12 +3881,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCL_P_COORD":
-                        short id14 =  System.Convert.ToInt16(e.param1.ToString());
-                        float speer14 = System.Convert.ToSingle(e.param2.ToString());
-                        short int14 = System.Convert.ToInt16(e.param3.ToString());
-                        short int24 = System.Convert.ToInt16(e.param4.ToString());
-                        short coord14 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.ARCL_P_COORD(id14, speer14, int14, int24, coord14, connectHandler);
+                        short posNum61 =  System.Convert.ToInt16(e.param1.ToString());
+                        float speed61 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc61 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt61 = System.Convert.ToInt16(e.param4.ToString());
+                        short coord61 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.ARCL_P_COORD(posNum61, speed61, acc61, cnt61, coord61, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3895,13 +3895,13 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCL_P_COORD_INTERLOCK":
-                        short id15 = System.Convert.ToInt16(e.param1.ToString());
-                        float speer16 = System.Convert.ToSingle(e.param2.ToString());
-                        short int16 = System.Convert.ToInt16(e.param3.ToString());
-                        short int26 = System.Convert.ToInt16(e.param4.ToString());
-                        short coord15 = System.Convert.ToInt16(e.param5.ToString());
-                        short interlock15 = System.Convert.ToInt16(e.param6.ToString());
-                        result = RobotSdkWrapper.ARCL_P_COORD_INTERLOCK(id15, speer16, int16, int26, coord15, interlock15, connectHandler);
+                        short posNum62 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed62 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc62 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt62 = System.Convert.ToInt16(e.param4.ToString());
+                        short coord62 = System.Convert.ToInt16(e.param5.ToString());
+                        short interlock62 = System.Convert.ToInt16(e.param6.ToString());
+                        result = RobotSdkWrapper.ARCL_P_COORD_INTERLOCK(posNum62, speed62, acc62, cnt62, coord62, interlock62, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3910,12 +3910,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCJ_P_INTERLOCK":
-                        short id17 = System.Convert.ToInt16(e.param1.ToString());
-                        float speer17 = System.Convert.ToSingle(e.param2.ToString());
-                        short int17 = System.Convert.ToInt16(e.param3.ToString());
-                        short int27 = System.Convert.ToInt16(e.param4.ToString());
-                        short interlock17 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.ARCJ_P_INTERLOCK(id17, speer17, int17, int27, interlock17, connectHandler);
+                        short posNum63 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed63 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc63 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt63 = System.Convert.ToInt16(e.param4.ToString());
+                        short interlock63 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.ARCJ_P_INTERLOCK(posNum63, speed63, acc63, cnt63, interlock63, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3924,12 +3924,12 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCL_P_INTERLOCK":
-                        short id18 = System.Convert.ToInt16(e.param1.ToString());
-                        float speer18 = System.Convert.ToSingle(e.param2.ToString());
-                        short refrencenum18 = System.Convert.ToInt16(e.param3.ToString());
-                        short aimrecordnum18 = System.Convert.ToInt16(e.param4.ToString());
-                        short interlock18 = System.Convert.ToInt16(e.param5.ToString());
-                        result = RobotSdkWrapper.ARCL_P_INTERLOCK(id18, speer18, refrencenum18, aimrecordnum18, interlock18, connectHandler);
+                        short posNum64 = System.Convert.ToInt16(e.param1.ToString());
+                        float speed64 = System.Convert.ToSingle(e.param2.ToString());
+                        short acc64 = System.Convert.ToInt16(e.param3.ToString());
+                        short cnt64 = System.Convert.ToInt16(e.param4.ToString());
+                        short interlock64 = System.Convert.ToInt16(e.param5.ToString());
+                        result = RobotSdkWrapper.ARCL_P_INTERLOCK(posNum64, speed64, acc64, cnt64, interlock64, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3938,13 +3938,13 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCC_P_COORD":
-                        short id19 = System.Convert.ToInt16(e.param1.ToString());
-                        short num19 = System.Convert.ToInt16(e.param2.ToString());
-                        float speer19 = System.Convert.ToSingle(e.param3.ToString());
-                        short toolposenum19 = System.Convert.ToInt16(e.param4.ToString());
-                        short endposrecord19 = System.Convert.ToInt16(e.param5.ToString());
-                        short coord19 = System.Convert.ToInt16(e.param6.ToString());
-                        result = RobotSdkWrapper.ARCC_P_COORD(id19, num19, speer19, toolposenum19, endposrecord19, coord19, connectHandler);
+                        short posAssNum65 = System.Convert.ToInt16(e.param1.ToString());
+                        short posTarNum65 = System.Convert.ToInt16(e.param2.ToString());
+                        float speed65 = System.Convert.ToSingle(e.param3.ToString());
+                        short acc65 = System.Convert.ToInt16(e.param4.ToString());
+                        short cnt65 = System.Convert.ToInt16(e.param5.ToString());
+                        short coord65 = System.Convert.ToInt16(e.param6.ToString());
+                        result = RobotSdkWrapper.ARCC_P_COORD(posAssNum65, posTarNum65, speed65, acc65, cnt65, coord65, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3953,14 +3953,14 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCC_P_COORD_INTERLOCK":
-                        short id20 = System.Convert.ToInt16(e.param1.ToString());
-                        short num20 = System.Convert.ToInt16(e.param2.ToString());
-                        float speer20 = System.Convert.ToSingle(e.param3.ToString());
-                        short toolposenum20 = System.Convert.ToInt16(e.param4.ToString());
-                        short endposrecord20 = System.Convert.ToInt16(e.param5.ToString());
-                        short coord20 = System.Convert.ToInt16(e.param6.ToString());
-                        short interlock20 = System.Convert.ToInt16(e.param7.ToString());
-                        result = RobotSdkWrapper.ARCC_P_COORD_INTERLOCK(id20, num20, speer20, toolposenum20, endposrecord20, coord20, interlock20, connectHandler);
+                        short posAssNum66 = System.Convert.ToInt16(e.param1.ToString());
+                        short posTarNum66 = System.Convert.ToInt16(e.param2.ToString());
+                        float speed66 = System.Convert.ToSingle(e.param3.ToString());
+                        short acc66 = System.Convert.ToInt16(e.param4.ToString());
+                        short cnt66 = System.Convert.ToInt16(e.param5.ToString());
+                        short coord66 = System.Convert.ToInt16(e.param6.ToString());
+                        short interlock66 = System.Convert.ToInt16(e.param7.ToString());
+                        result = RobotSdkWrapper.ARCC_P_COORD_INTERLOCK(posAssNum66, posTarNum66, speed66, acc66, cnt66, coord66, interlock66, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
@@ -3969,13 +3969,13 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ARCC_P_INTERLOCK":
-                        short id21 = System.Convert.ToInt16(e.param1.ToString());
-                        short num21 = System.Convert.ToInt16(e.param2.ToString());
-                        float speer21 = System.Convert.ToSingle(e.param3.ToString());
-                        short toolnum21 = System.Convert.ToInt16(e.param4.ToString());
-                        short ejeterreferencenum21 = System.Convert.ToInt16(e.param5.ToString());
-                        short ejeterwreferencenum21 = System.Convert.ToInt16(e.param6.ToString());
-                        result = RobotSdkWrapper.ARCC_P_INTERLOCK(id21, num21, speer21, toolnum21, ejeterreferencenum21, ejeterwreferencenum21, connectHandler);
+                        short posAssNum67 = System.Convert.ToInt16(e.param1.ToString());
+                        short posTarNum67 = System.Convert.ToInt16(e.param2.ToString());
+                        float speed67 = System.Convert.ToSingle(e.param3.ToString());
+                        short acc67 = System.Convert.ToInt16(e.param4.ToString());
+                        short cnt67 = System.Convert.ToInt16(e.param5.ToString());
+                        short interlock67 = System.Convert.ToInt16(e.param6.ToString());
+                        result = RobotSdkWrapper.ARCC_P_INTERLOCK(posAssNum67, posTarNum67, speed67, acc67, cnt67, interlock67, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
