@@ -139,8 +139,8 @@ namespace RobotSdkWrapperDemo.Tests
 
         public void OpenFileDialogTxt(out string filePath) { filePath = TextFile ?? string.Empty; }
         public void OpenFileDialogTxtJob(out string filePath) { filePath = TextFile ?? string.Empty; }
-        public void OpenFileOtherType(out byte[] jobStream, out int streamLength) { Read(OtherFile, out jobStream, out streamLength); }
-        public void OpenFile2(out byte[] posDataStream, out int streamLength) { Read(BakFile, out posDataStream, out streamLength); }
+        public void OpenFileOtherType(out byte[] dataStream, out int streamLength) { Read(OtherFile, out dataStream, out streamLength); }
+        public void OpenPosDataFile(out byte[] posDataStream, out int streamLength) { Read(BakFile, out posDataStream, out streamLength); }
 
         private static void Read(string path, out byte[] stream, out int length)
         {

@@ -50,8 +50,8 @@ namespace RobotSdkWrapper_Demo
         void ShowMonRobAllData(string dataStream);
 
         void ShowMonPlayMonitor(int playFlag, int playStatus);
-        void OpenFileOtherType(out byte[] jobStream, out int streamLength);
-        void OpenFile2(out byte[] posDataStream, out int streamLength);
+        void OpenFileOtherType(out byte[] dataStream, out int streamLength);
+        void OpenPosDataFile(out byte[] posDataStream, out int streamLength);
         /// <summary>
         /// Initialisation state held by the view and read or set by the presenter.
         /// </summary>

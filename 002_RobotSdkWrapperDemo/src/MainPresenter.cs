@@ -2207,7 +2207,7 @@ namespace RobotSdkWrapper_Demo
                     case "SendPosData":
                         byte[] posBytes;
                         int posBytesSize;
-                        View.OpenFile2(out posBytes, out posBytesSize);
+                        View.OpenPosDataFile(out posBytes, out posBytesSize);
 
                         // A null buffer means no file was picked. Nothing is sent and no message
                         // is shown.

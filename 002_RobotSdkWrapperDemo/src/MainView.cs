@@ -1145,7 +1145,7 @@ namespace RobotSdkWrapper_Demo
         /// <summary>
         /// Opens a .bak file. On cancel, streamLength is 0 and posDataStream is null.
         /// </summary>
-        public void OpenFile2(out byte[] posDataStream, out int streamLength)
+        public void OpenPosDataFile(out byte[] posDataStream, out int streamLength)
         {
             //创建对话框
             OpenFileDialog stationFile = new OpenFileDialog();
