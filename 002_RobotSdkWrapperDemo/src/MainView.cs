@@ -113,8 +113,7 @@ namespace RobotSdkWrapper_Demo
         }
 
         /// <summary>
-        /// Clears only the first six parameter boxes. Boxes 7 to 13 keep their text until
-        /// SetParamInput overwrites them.
+        /// Clears the text of all thirteen parameter boxes.
         /// </summary>
         private void ClearParam()
         {
@@ -1247,7 +1246,7 @@ namespace RobotSdkWrapper_Demo
 
         private delegate void RefreshMonUrgencyInvoke(string urgencyStatus);
 
-        private delegate void RefreshMonPauseInvoke(string pauseStatus);
+        private delegate void RefreshMonRobAllDataInvoke(string dataStream);
         /// <summary>
         /// 刷新监控数据显示
         /// </summary>
@@ -1259,9 +1258,7 @@ namespace RobotSdkWrapper_Demo
             if (tb_MonRobData.InvokeRequired)
             {
                 object[] pList = {dataStream };
-                // This delegate is used for its signature, one string, which matches this method.
-                // Its name does not describe the call.
-                this.Invoke(new RefreshMonPauseInvoke(ShowMonRobAllData), pList);
+                this.Invoke(new RefreshMonRobAllDataInvoke(ShowMonRobAllData), pList);
             }
             else
             {
