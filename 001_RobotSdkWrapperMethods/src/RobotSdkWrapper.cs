@@ -1177,12 +1177,12 @@ namespace RobotSdkWrapperMethods
                 // i starts at byte i * 33; for example, entry 3 starts at byte 99. GetRange throws
                 // if jobNumber1 * 33 exceeds the 6600-byte buffer, which means more than 200
                 // entries.
-                List<byte> tmepBuff = jobNameList_buff_.GetRange(startPos, 33);
+                List<byte> tempBuff = jobNameList_buff_.GetRange(startPos, 33);
                 // The name ends at the first zero byte within its record.
-                int count = tmepBuff.IndexOf(0);
+                int count = tempBuff.IndexOf(0);
                 // If a record has no zero byte, all 33 bytes are taken as the name.
                 if (count < 0) count = 33; //按照最大值读取
-                byte[] data = tmepBuff.GetRange(0, count).ToArray();
+                byte[] data = tempBuff.GetRange(0, count).ToArray();
                 // Names are decoded as UTF-8, while the native declarations elsewhere use
                 // CharSet.Ansi.
                 String jobName = Encoding.UTF8.GetString(data);
