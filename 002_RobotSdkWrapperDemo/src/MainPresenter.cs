@@ -581,10 +581,10 @@ namespace RobotSdkWrapper_Demo
                         View.LoadResult(result_strings);
                         break;
                     case "ReadTool":
-                        byte ReadtooneNum = byte.Parse(e.param1.ToString());
+                        byte readToolNum = byte.Parse(e.param1.ToString());
                         //读取当前工具坐标
                         float PX, PY, PZ, RX, RY, RZ;
-                        result = RobotSdkWrapper.ReadTool(ReadtooneNum, out PX, out PY, out PZ, out RX, out RY, out RZ, connectHandler);
+                        result = RobotSdkWrapper.ReadTool(readToolNum, out PX, out PY, out PZ, out RX, out RY, out RZ, connectHandler);
                         if (result != 0) // 发送失败
                         {
                             break;
